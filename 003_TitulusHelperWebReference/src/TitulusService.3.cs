@@ -1,0 +1,764 @@
+namespace TitulusHelper.WebReference {
+    public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
+        
+        /// <summary>
+        /// Raised when an asynchronous getDesktop call finishes. Handlers live in ax, and add and
+        /// remove update it with a compare-and-swap loop rather than a lock. Subscribing and
+        /// unsubscribing from several threads at once therefore needs no outside synchronization.
+        /// </summary>
+        public event getDesktopCompletedEventHandler getDesktopCompleted {
+            add {
+                // Lock-free subscription. The field is read once here, and after that only the
+                // value returned by CompareExchange is used. Each retry therefore starts from the
+                // latest list and needs no fresh read of ax.
+                getDesktopCompletedEventHandler current = ax;
+                getDesktopCompletedEventHandler original;
+                // The loop ends only when the exchange saw the same reference that was read. The
+                // comparison below casts both sides to object so it tests reference identity.
+                // Without the casts, delegate equality would compare invocation lists by value,
+                // and two different but equal lists would end the loop without a successful store.
+                do {
+                    original = current;
+                    // Delegate.Combine builds a new invocation list and leaves the one stored in
+                    // ax unchanged. Concurrent readers that already hold the old list keep a
+                    // consistent snapshot. If value is null, Combine returns original, so the
+                    // exchange stores the same reference and the loop ends after one pass.
+                    getDesktopCompletedEventHandler updated = (getDesktopCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    // CompareExchange stores updated only if ax still holds the reference read
+                    // into original. It returns whatever ax held at that moment. If another thread
+                    // changed ax in between, that newer list is returned and the loop retries on
+                    // it, so neither thread's subscription is lost.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref ax, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getDesktopCompletedEventHandler current = ax;
+                getDesktopCompletedEventHandler original;
+                do {
+                    original = current;
+                    // Delegate.Remove takes out the last occurrence of value's invocation list. If
+                    // value was added twice, one copy stays. When the last handler is removed, the
+                    // result is null, so ax returns to null and no handler is called on
+                    // completion. Removing a handler that is not attached returns original
+                    // unchanged.
+                    getDesktopCompletedEventHandler updated = (getDesktopCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    // This is the same compare-and-retry as in add. A concurrent add or remove
+                    // that wins the race forces this removal to be applied again to the newer
+                    // list.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref ax, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Same lock-free add and remove pattern as getDesktopCompleted, applied to the field ay.
+        /// </summary>
+        public event getCustomDesktopCompletedEventHandler getCustomDesktopCompleted {
+            add {
+                getCustomDesktopCompletedEventHandler current = ay;
+                getCustomDesktopCompletedEventHandler original;
+                do {
+                    original = current;
+                    getCustomDesktopCompletedEventHandler updated = (getCustomDesktopCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    // The retry happens only if ay changed between the read and the exchange.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref ay, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getCustomDesktopCompletedEventHandler current = ay;
+                getCustomDesktopCompletedEventHandler original;
+                do {
+                    original = current;
+                    getCustomDesktopCompletedEventHandler updated = (getCustomDesktopCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    // Removing the last handler leaves ay null.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref ay, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for newFolder. Handlers are kept in az and updated with the same
+        /// compare-and-swap loop.
+        /// </summary>
+        public event newFolderCompletedEventHandler newFolderCompleted {
+            add {
+                newFolderCompletedEventHandler current = az;
+                newFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    newFolderCompletedEventHandler updated = (newFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    // Retries until no other thread has replaced az since the read.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref az, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                newFolderCompletedEventHandler current = az;
+                newFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    newFolderCompletedEventHandler updated = (newFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref az, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for newSubFolder. It uses field ba and the same lock-free updates.
+        /// </summary>
+        public event newSubFolderCompletedEventHandler newSubFolderCompleted {
+            add {
+                newSubFolderCompletedEventHandler current = ba;
+                newSubFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    newSubFolderCompletedEventHandler updated = (newSubFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref ba, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                newSubFolderCompletedEventHandler current = ba;
+                newSubFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    newSubFolderCompletedEventHandler updated = (newSubFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref ba, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for assignFolderRPA. It uses field bb and the same lock-free updates.
+        /// </summary>
+        public event assignFolderRPACompletedEventHandler assignFolderRPACompleted {
+            add {
+                assignFolderRPACompletedEventHandler current = bb;
+                assignFolderRPACompletedEventHandler original;
+                do {
+                    original = current;
+                    assignFolderRPACompletedEventHandler updated = (assignFolderRPACompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bb, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                assignFolderRPACompletedEventHandler current = bb;
+                assignFolderRPACompletedEventHandler original;
+                do {
+                    original = current;
+                    assignFolderRPACompletedEventHandler updated = (assignFolderRPACompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bb, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for addInFolder. It uses field bc and the same lock-free updates.
+        /// </summary>
+        public event addInFolderCompletedEventHandler addInFolderCompleted {
+            add {
+                addInFolderCompletedEventHandler current = bc;
+                addInFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    addInFolderCompletedEventHandler updated = (addInFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bc, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                addInFolderCompletedEventHandler current = bc;
+                addInFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    addInFolderCompletedEventHandler updated = (addInFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bc, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for removeFromFolder. It uses field bd and the same lock-free updates.
+        /// </summary>
+        public event removeFromFolderCompletedEventHandler removeFromFolderCompleted {
+            add {
+                removeFromFolderCompletedEventHandler current = bd;
+                removeFromFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    removeFromFolderCompletedEventHandler updated = (removeFromFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bd, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                removeFromFolderCompletedEventHandler current = bd;
+                removeFromFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    removeFromFolderCompletedEventHandler updated = (removeFromFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bd, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for addLinkToFolder. It uses field be and the same lock-free updates.
+        /// </summary>
+        public event addLinkToFolderCompletedEventHandler addLinkToFolderCompleted {
+            add {
+                addLinkToFolderCompletedEventHandler current = be;
+                addLinkToFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    addLinkToFolderCompletedEventHandler updated = (addLinkToFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref be, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                addLinkToFolderCompletedEventHandler current = be;
+                addLinkToFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    addLinkToFolderCompletedEventHandler updated = (addLinkToFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref be, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for deleteLinkToFolder. It uses field bf and the same lock-free
+        /// updates.
+        /// </summary>
+        public event deleteLinkToFolderCompletedEventHandler deleteLinkToFolderCompleted {
+            add {
+                deleteLinkToFolderCompletedEventHandler current = bf;
+                deleteLinkToFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteLinkToFolderCompletedEventHandler updated = (deleteLinkToFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bf, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                deleteLinkToFolderCompletedEventHandler current = bf;
+                deleteLinkToFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteLinkToFolderCompletedEventHandler updated = (deleteLinkToFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bf, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for getFolderContent. It uses field bg and the same lock-free updates.
+        /// </summary>
+        public event getFolderContentCompletedEventHandler getFolderContentCompleted {
+            add {
+                getFolderContentCompletedEventHandler current = bg;
+                getFolderContentCompletedEventHandler original;
+                do {
+                    original = current;
+                    getFolderContentCompletedEventHandler updated = (getFolderContentCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bg, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getFolderContentCompletedEventHandler current = bg;
+                getFolderContentCompletedEventHandler original;
+                do {
+                    original = current;
+                    getFolderContentCompletedEventHandler updated = (getFolderContentCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bg, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for getFolderHierarchy. It uses field bh and the same lock-free
+        /// updates.
+        /// </summary>
+        public event getFolderHierarchyCompletedEventHandler getFolderHierarchyCompleted {
+            add {
+                getFolderHierarchyCompletedEventHandler current = bh;
+                getFolderHierarchyCompletedEventHandler original;
+                do {
+                    original = current;
+                    getFolderHierarchyCompletedEventHandler updated = (getFolderHierarchyCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bh, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getFolderHierarchyCompletedEventHandler current = bh;
+                getFolderHierarchyCompletedEventHandler original;
+                do {
+                    original = current;
+                    getFolderHierarchyCompletedEventHandler updated = (getFolderHierarchyCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bh, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for closeFolder. It uses field bi and the same lock-free updates.
+        /// </summary>
+        public event closeFolderCompletedEventHandler closeFolderCompleted {
+            add {
+                closeFolderCompletedEventHandler current = bi;
+                closeFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    closeFolderCompletedEventHandler updated = (closeFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bi, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                closeFolderCompletedEventHandler current = bi;
+                closeFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    closeFolderCompletedEventHandler updated = (closeFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bi, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for openFolder. It uses field bj and the same lock-free updates.
+        /// </summary>
+        public event openFolderCompletedEventHandler openFolderCompleted {
+            add {
+                openFolderCompletedEventHandler current = bj;
+                openFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    openFolderCompletedEventHandler updated = (openFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bj, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                openFolderCompletedEventHandler current = bj;
+                openFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    openFolderCompletedEventHandler updated = (openFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bj, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for deleteFolder. It uses field bk and the same lock-free updates.
+        /// </summary>
+        public event deleteFolderCompletedEventHandler deleteFolderCompleted {
+            add {
+                deleteFolderCompletedEventHandler current = bk;
+                deleteFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteFolderCompletedEventHandler updated = (deleteFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bk, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                deleteFolderCompletedEventHandler current = bk;
+                deleteFolderCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteFolderCompletedEventHandler updated = (deleteFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bk, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for startWorkflow. It uses field bl and the same lock-free updates.
+        /// </summary>
+        public event startWorkflowCompletedEventHandler startWorkflowCompleted {
+            add {
+                startWorkflowCompletedEventHandler current = bl;
+                startWorkflowCompletedEventHandler original;
+                do {
+                    original = current;
+                    startWorkflowCompletedEventHandler updated = (startWorkflowCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bl, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                startWorkflowCompletedEventHandler current = bl;
+                startWorkflowCompletedEventHandler original;
+                do {
+                    original = current;
+                    startWorkflowCompletedEventHandler updated = (startWorkflowCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bl, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for getWorkflowId. It uses field bm and the same lock-free updates.
+        /// </summary>
+        public event getWorkflowIdCompletedEventHandler getWorkflowIdCompleted {
+            add {
+                getWorkflowIdCompletedEventHandler current = bm;
+                getWorkflowIdCompletedEventHandler original;
+                do {
+                    original = current;
+                    getWorkflowIdCompletedEventHandler updated = (getWorkflowIdCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bm, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getWorkflowIdCompletedEventHandler current = bm;
+                getWorkflowIdCompletedEventHandler original;
+                do {
+                    original = current;
+                    getWorkflowIdCompletedEventHandler updated = (getWorkflowIdCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bm, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for getWorkflowAction. It uses field bn and the same lock-free updates.
+        /// </summary>
+        public event getWorkflowActionCompletedEventHandler getWorkflowActionCompleted {
+            add {
+                getWorkflowActionCompletedEventHandler current = bn;
+                getWorkflowActionCompletedEventHandler original;
+                do {
+                    original = current;
+                    getWorkflowActionCompletedEventHandler updated = (getWorkflowActionCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bn, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getWorkflowActionCompletedEventHandler current = bn;
+                getWorkflowActionCompletedEventHandler original;
+                do {
+                    original = current;
+                    getWorkflowActionCompletedEventHandler updated = (getWorkflowActionCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bn, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for continueWorkflow. It uses field bo and the same lock-free updates.
+        /// </summary>
+        public event continueWorkflowCompletedEventHandler continueWorkflowCompleted {
+            add {
+                continueWorkflowCompletedEventHandler current = bo;
+                continueWorkflowCompletedEventHandler original;
+                do {
+                    original = current;
+                    continueWorkflowCompletedEventHandler updated = (continueWorkflowCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bo, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                continueWorkflowCompletedEventHandler current = bo;
+                continueWorkflowCompletedEventHandler original;
+                do {
+                    original = current;
+                    continueWorkflowCompletedEventHandler updated = (continueWorkflowCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bo, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for newIndexTitle. It uses field bp and the same lock-free updates.
+        /// </summary>
+        public event newIndexTitleCompletedEventHandler newIndexTitleCompleted {
+            add {
+                newIndexTitleCompletedEventHandler current = bp;
+                newIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    newIndexTitleCompletedEventHandler updated = (newIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bp, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                newIndexTitleCompletedEventHandler current = bp;
+                newIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    newIndexTitleCompletedEventHandler updated = (newIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bp, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for modifyIndexTitle. It uses field bq and the same lock-free updates.
+        /// </summary>
+        public event modifyIndexTitleCompletedEventHandler modifyIndexTitleCompleted {
+            add {
+                modifyIndexTitleCompletedEventHandler current = bq;
+                modifyIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    modifyIndexTitleCompletedEventHandler updated = (modifyIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bq, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                modifyIndexTitleCompletedEventHandler current = bq;
+                modifyIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    modifyIndexTitleCompletedEventHandler updated = (modifyIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bq, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for getIndexTitle. It uses field br and the same lock-free updates.
+        /// </summary>
+        public event getIndexTitleCompletedEventHandler getIndexTitleCompleted {
+            add {
+                getIndexTitleCompletedEventHandler current = br;
+                getIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    getIndexTitleCompletedEventHandler updated = (getIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref br, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getIndexTitleCompletedEventHandler current = br;
+                getIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    getIndexTitleCompletedEventHandler updated = (getIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref br, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for unlockIndexTitleWithCod. It uses field bs and is kept separate from
+        /// unlockIndexTitleCompleted, so handlers for the two calls never mix.
+        /// </summary>
+        public event unlockIndexTitleWithCodCompletedEventHandler unlockIndexTitleWithCodCompleted {
+            add {
+                unlockIndexTitleWithCodCompletedEventHandler current = bs;
+                unlockIndexTitleWithCodCompletedEventHandler original;
+                do {
+                    original = current;
+                    unlockIndexTitleWithCodCompletedEventHandler updated = (unlockIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bs, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                unlockIndexTitleWithCodCompletedEventHandler current = bs;
+                unlockIndexTitleWithCodCompletedEventHandler original;
+                do {
+                    original = current;
+                    unlockIndexTitleWithCodCompletedEventHandler updated = (unlockIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bs, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for unlockIndexTitle. It uses field bt and the same lock-free updates.
+        /// </summary>
+        public event unlockIndexTitleCompletedEventHandler unlockIndexTitleCompleted {
+            add {
+                unlockIndexTitleCompletedEventHandler current = bt;
+                unlockIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    unlockIndexTitleCompletedEventHandler updated = (unlockIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bt, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                unlockIndexTitleCompletedEventHandler current = bt;
+                unlockIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    unlockIndexTitleCompletedEventHandler updated = (unlockIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bt, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for deleteIndexTitleWithCod. It uses field bu and is separate from the
+        /// handlers for deleteIndexTitle.
+        /// </summary>
+        public event deleteIndexTitleWithCodCompletedEventHandler deleteIndexTitleWithCodCompleted {
+            add {
+                deleteIndexTitleWithCodCompletedEventHandler current = bu;
+                deleteIndexTitleWithCodCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteIndexTitleWithCodCompletedEventHandler updated = (deleteIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bu, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                deleteIndexTitleWithCodCompletedEventHandler current = bu;
+                deleteIndexTitleWithCodCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteIndexTitleWithCodCompletedEventHandler updated = (deleteIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bu, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for deleteIndexTitle. It uses field bv and the same lock-free updates.
+        /// </summary>
+        public event deleteIndexTitleCompletedEventHandler deleteIndexTitleCompleted {
+            add {
+                deleteIndexTitleCompletedEventHandler current = bv;
+                deleteIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteIndexTitleCompletedEventHandler updated = (deleteIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bv, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                deleteIndexTitleCompletedEventHandler current = bv;
+                deleteIndexTitleCompletedEventHandler original;
+                do {
+                    original = current;
+                    deleteIndexTitleCompletedEventHandler updated = (deleteIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bv, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// Completion event for getWsRelease. It uses field bw and the same lock-free updates.
+        /// </summary>
+        public event getWsReleaseCompletedEventHandler getWsReleaseCompleted {
+            add {
+                getWsReleaseCompletedEventHandler current = bw;
+                getWsReleaseCompletedEventHandler original;
+                do {
+                    original = current;
+                    getWsReleaseCompletedEventHandler updated = (getWsReleaseCompletedEventHandler)(global::System.Delegate.Combine(original, value));
+                    // A lost race only causes another pass. Every pass starts from the list that
+                    // CompareExchange returned.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bw, updated, original);
+                } while ((object)current != (object)original);
+            }
+            remove {
+                getWsReleaseCompletedEventHandler current = bw;
+                getWsReleaseCompletedEventHandler original;
+                do {
+                    original = current;
+                    getWsReleaseCompletedEventHandler updated = (getWsReleaseCompletedEventHandler)(global::System.Delegate.Remove(original, value));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref bw, updated, original);
+                } while ((object)current != (object)original);
+            }
+        }
+        
+        /// <summary>
+        /// RPC-style SOAP method. The request is written in the first namespace and the response is
+        /// read from the second. Both must match what the service publishes, or the response
+        /// element will not be mapped and deserialization fails.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("initReturn")]
+        public string init(string host, string port, string user, string pnumber, string db, int titlePageSize, int indexPageSize) {
+            // Invoke blocks until the response arrives. It throws on SOAP faults and transport
+            // errors, so the cast below runs only when a reply was received.
+            object[] results = this.Invoke("init", new object[] {
+                        host,
+                        port,
+                        user,
+                        pnumber,
+                        db,
+                        titlePageSize,
+                        indexPageSize});
+            // The single return value, named initReturn by the attribute above, is the first
+            // element of the results array.
+            return ((string)(results[0]));
+        }
+        
+        /// <summary>
+        /// Overload without state. It passes null as userState, so completion handlers receive a
+        /// null UserState.
+        /// </summary>
+        public void initAsync(string host, string port, string user, string pnumber, string db, int titlePageSize, int indexPageSize) {
+            this.initAsync(host, port, user, pnumber, db, titlePageSize, indexPageSize, null);
+        }
+        
+        /// <summary>
+        /// Starts init without blocking the caller. userState is passed through unchanged to the
+        /// completion event arguments, so callers can tell apart several calls that are running at
+        /// the same time.
+        /// </summary>
+        public void initAsync(string host, string port, string user, string pnumber, string db, int titlePageSize, int indexPageSize, object userState) {
+            // The callback delegate is created on first use and then reused for every later
+            // initAsync call on this instance. It must exist before InvokeAsync runs, because the
+            // protocol posts completion through it.
+            if ((this.initOperationCompleted == null)) {
+                this.initOperationCompleted = new System.Threading.SendOrPostCallback(this.OninitOperationCompleted);
+            }
+            // The argument order here must match the synchronous init call and the parameter order
+            // the service expects. RPC-style SOAP binds arguments by position in this array.
+            this.InvokeAsync("init", new object[] {
+                        host,
+                        port,
+                        user,
+                        pnumber,
+                        db,
+                        titlePageSize,
+                        indexPageSize}, this.initOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Runs when the asynchronous init completes. It raises the event stored in a only if a
+        /// handler is attached at that point. With no handler, the result, any error and the cancel
+        /// flag are all dropped.
+        /// </summary>
+        private void OninitOperationCompleted(object arg) {
+            if ((this.a != null)) {
+                // The protocol always passes InvokeCompletedEventArgs to this callback. It holds
+                // the results array, the Error, the Cancelled flag and the userState given to
+                // initAsync.
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // Results is passed as the whole array. initCompletedEventArgs is expected to read
+                // element 0, which matches how the synchronous call reads it.
+                this.a(this, new initCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// The namespaces here match those of init. The response element is named
+        /// executeQueryReturn.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("executeQueryReturn")]
+        public string executeQuery(string query, string orderby, bool extended, bool similarity, bool probabilistic, bool hierarchy, int titlePageSize) {
+            // The seven arguments are sent by position. titlePageSize is sent again for each
+            // query, separately from the value given to init.
+            object[] results = this.Invoke("executeQuery", new object[] {
+                        query,
+                        orderby,
+                        extended,
+                        similarity,
+                        probabilistic,
+                        hierarchy,
+                        titlePageSize});
+            // The result comes back as a string. Any parsing is left to the caller.
+            return ((string)(results[0]));
+        }
+        
+        /// <summary>
+        /// Overload without state. It forwards to the overload that takes userState and passes
+        /// null.
+        /// </summary>
+        public void executeQueryAsync(string query, string orderby, bool extended, bool similarity, bool probabilistic, bool hierarchy, int titlePageSize) {
+            this.executeQueryAsync(query, orderby, extended, similarity, probabilistic, hierarchy, titlePageSize, null);
+        }
+    }
+}
