@@ -8,10 +8,6 @@ namespace TitulusHelper.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [WebServiceBindingAttribute(Name="TitulusSoapBinding", Namespace="http://192.168.249.205/titulus_ws/services/Titulus")]
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
         /// <remarks/>

@@ -41,9 +41,9 @@ namespace TitulusHelper.WebReference {
         
         /// <remarks/>
         public void grantRightAsync(int idIUnit, string rightType, string userName, string officeName, string centerCode, bool sendEMail) {
-            // With a null userState, any number of these calls may be outstanding at once, but
-            // none of them can be targeted later by CancelAsync, because that method takes the
-            // userState as its key.
+            // A null userState makes every null-state call on this client share one key. Starting
+            // a second such call before the first finishes throws. To overlap calls, or to cancel
+            // one of them with CancelAsync, pass a distinct state for each call.
             this.grantRightAsync(idIUnit, rightType, userName, officeName, centerCode, sendEMail, null);
         }
         
@@ -586,16 +586,16 @@ namespace TitulusHelper.WebReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("assignFolderRPAReturn")]
         public bool assignFolderRPA(string folderCode, string userName, string officeName, string centerCode, bool sendEMail) {
-            // The only operation here whose reply is a bool instead of a string. It sends
-            // folderCode, userName, officeName, centerCode and sendEMail in that order.
+            // This is the only operation in this client whose reply is a bool. The five values
+            // follow the declared order, with folderCode first and sendEMail last.
             object[] results = this.Invoke("assignFolderRPA", new object[] {
                         folderCode,
                         userName,
                         officeName,
                         centerCode,
                         sendEMail});
-            // The value is unboxed to bool rather than cast to string, so results[0] must hold a
-            // boolean.
+            // Unlike the string replies, a nil value here cannot become false, because unboxing
+            // null throws NullReferenceException.
             return ((bool)(results[0]));
         }
         
@@ -794,7 +794,9 @@ namespace TitulusHelper.WebReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("getFolderContentReturn")]
         public string getFolderContent(string folderCode, bool linked, string titleRule) {
-            // Sends three values in this order: folderCode, the bool linked, and titleRule.
+            // Order matters here: folderCode, then the linked flag, then titleRule. Swapping the
+            // two strings would still serialize, but each value would be sent under the other's
+            // name.
             object[] results = this.Invoke("getFolderContent", new object[] {
                         folderCode,
                         linked,

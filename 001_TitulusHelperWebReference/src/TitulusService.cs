@@ -162,17 +162,6 @@ namespace TitulusHelper.WebReference {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        public TitulusService() {
-            this.Url = global::TitulusHelper.Properties.Settings.Default.TitulusHelper_WebReference_TitulusService;
-            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
-                this.UseDefaultCredentials = true;
-                this.useDefaultCredentialsSetExplicitly = false;
-            }
-            else {
-                this.useDefaultCredentialsSetExplicitly = true;
-            }
-        }
-        
         public new string Url {
             get {
                 return base.Url;
@@ -196,44 +185,6 @@ namespace TitulusHelper.WebReference {
                 this.useDefaultCredentialsSetExplicitly = true;
             }
         }
-        
-        public event initCompletedEventHandler initCompleted;
-        
-        public event executeQueryCompletedEventHandler executeQueryCompleted;
-        
-        public event getFolderCompletedEventHandler getFolderCompleted;
-        
-        public event getCurrentSetCompletedEventHandler getCurrentSetCompleted;
-        
-        public event setCurrentSetCompletedEventHandler setCurrentSetCompleted;
-        
-        public event getSearchOptionCompletedEventHandler getSearchOptionCompleted;
-        
-        public event loadDocumentCompletedEventHandler loadDocumentCompleted;
-        
-        public event getAttachmentCompletedEventHandler getAttachmentCompleted;
-        
-        public event executeQueryRHCompletedEventHandler executeQueryRHCompleted;
-        
-        public event executeQueryRHACompletedEventHandler executeQueryRHACompleted;
-        
-        public event setSearchOptionCompletedEventHandler setSearchOptionCompleted;
-        
-        public event sortCurrentSetCompletedEventHandler sortCurrentSetCompleted;
-        
-        public event setUnexplodedSetCompletedEventHandler setUnexplodedSetCompleted;
-        
-        public event detachSetCompletedEventHandler detachSetCompleted;
-        
-        public event detachAllCompletedEventHandler detachAllCompleted;
-        
-        public event titlePageCompletedEventHandler titlePageCompleted;
-        
-        public event firstTitlePageCompletedEventHandler firstTitlePageCompleted;
-        
-        public event nextTitlePageCompletedEventHandler nextTitlePageCompleted;
-        
-        public event prevTitlePageCompletedEventHandler prevTitlePageCompleted;
     }
 }
 

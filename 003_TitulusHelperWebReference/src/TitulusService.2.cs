@@ -35,7 +35,10 @@ namespace TitulusHelper.WebReference {
             remove { w -= value; }
         }
         
-        /// <remarks/>
+        /// <summary>
+        /// The seven load events that follow each need a handler of their own delegate type, even
+        /// where their signatures might match.
+        /// </summary>
         public event loadFirstDocumentCompletedEventHandler loadFirstDocumentCompleted {
             add { x += value; }
             remove { x -= value; }

@@ -70,10 +70,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void loadFirstDocumentAsync(bool hierarchy, bool highlight, bool sharedobj) {
-            this.loadFirstDocumentAsync(hierarchy, highlight, sharedobj, null);
-        }
-        
         /// <summary>
         /// Every Async overload follows the same pattern. A lazily created callback field is paired
         /// with a typed completion event, and the userState given here is handed back in the event
@@ -115,27 +111,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void loadNextDocumentAsync(bool hierarchy, bool highlight, bool sharedobj) {
-            this.loadNextDocumentAsync(hierarchy, highlight, sharedobj, null);
-        }
-        
-        public void loadNextDocumentAsync(bool hierarchy, bool highlight, bool sharedobj, object userState) {
-            if ((this.loadNextDocumentOperationCompleted == null)) {
-                this.loadNextDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadNextDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadNextDocument", new object[] {
-                        hierarchy,
-                        highlight,
-                        sharedobj}, this.loadNextDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadNextDocumentOperationCompleted(object arg) {
-            if ((this.loadNextDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadNextDocumentCompleted(this, new loadNextDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// The attributes follow the same rules as the other load calls. The return element name is
         /// specific to this operation.
@@ -150,27 +125,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void loadLastDocumentAsync(bool hierarchy, bool highlight, bool sharedobj) {
-            this.loadLastDocumentAsync(hierarchy, highlight, sharedobj, null);
-        }
-        
-        public void loadLastDocumentAsync(bool hierarchy, bool highlight, bool sharedobj, object userState) {
-            if ((this.loadLastDocumentOperationCompleted == null)) {
-                this.loadLastDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadLastDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadLastDocument", new object[] {
-                        hierarchy,
-                        highlight,
-                        sharedobj}, this.loadLastDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadLastDocumentOperationCompleted(object arg) {
-            if ((this.loadLastDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadLastDocumentCompleted(this, new loadLastDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// The wire operation is named loadPrevDocument, with "Prev" abbreviated. The name string
         /// passed to Invoke must use that same short spelling.
@@ -183,27 +137,6 @@ namespace TitulusHelper.WebReference {
                         highlight,
                         sharedobj});
             return ((string)(results[0]));
-        }
-        
-        public void loadPrevDocumentAsync(bool hierarchy, bool highlight, bool sharedobj) {
-            this.loadPrevDocumentAsync(hierarchy, highlight, sharedobj, null);
-        }
-        
-        public void loadPrevDocumentAsync(bool hierarchy, bool highlight, bool sharedobj, object userState) {
-            if ((this.loadPrevDocumentOperationCompleted == null)) {
-                this.loadPrevDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadPrevDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadPrevDocument", new object[] {
-                        hierarchy,
-                        highlight,
-                        sharedobj}, this.loadPrevDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadPrevDocumentOperationCompleted(object arg) {
-            if ((this.loadPrevDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadPrevDocumentCompleted(this, new loadPrevDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -226,28 +159,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void loadParentDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
-            this.loadParentDocumentAsync(idIUnit, outofset, highlight, hierarchy, null);
-        }
-        
-        public void loadParentDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy, object userState) {
-            if ((this.loadParentDocumentOperationCompleted == null)) {
-                this.loadParentDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadParentDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadParentDocument", new object[] {
-                        idIUnit,
-                        outofset,
-                        highlight,
-                        hierarchy}, this.loadParentDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadParentDocumentOperationCompleted(object arg) {
-            if ((this.loadParentDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadParentDocumentCompleted(this, new loadParentDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// The same four-argument layout as loadParentDocument is used, and it carries the same
         /// ordering risk.
@@ -261,28 +172,6 @@ namespace TitulusHelper.WebReference {
                         highlight,
                         hierarchy});
             return ((string)(results[0]));
-        }
-        
-        public void loadChildDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
-            this.loadChildDocumentAsync(idIUnit, outofset, highlight, hierarchy, null);
-        }
-        
-        public void loadChildDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy, object userState) {
-            if ((this.loadChildDocumentOperationCompleted == null)) {
-                this.loadChildDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadChildDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadChildDocument", new object[] {
-                        idIUnit,
-                        outofset,
-                        highlight,
-                        hierarchy}, this.loadChildDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadChildDocumentOperationCompleted(object arg) {
-            if ((this.loadChildDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadChildDocumentCompleted(this, new loadChildDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -300,28 +189,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void loadPrevSiblingDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
-            this.loadPrevSiblingDocumentAsync(idIUnit, outofset, highlight, hierarchy, null);
-        }
-        
-        public void loadPrevSiblingDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy, object userState) {
-            if ((this.loadPrevSiblingDocumentOperationCompleted == null)) {
-                this.loadPrevSiblingDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadPrevSiblingDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadPrevSiblingDocument", new object[] {
-                        idIUnit,
-                        outofset,
-                        highlight,
-                        hierarchy}, this.loadPrevSiblingDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadPrevSiblingDocumentOperationCompleted(object arg) {
-            if ((this.loadPrevSiblingDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadPrevSiblingDocumentCompleted(this, new loadPrevSiblingDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// The four-argument layout is shared with the parent, child and previous-sibling calls.
         /// </summary>
@@ -334,28 +201,6 @@ namespace TitulusHelper.WebReference {
                         highlight,
                         hierarchy});
             return ((string)(results[0]));
-        }
-        
-        public void loadNextSiblingDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
-            this.loadNextSiblingDocumentAsync(idIUnit, outofset, highlight, hierarchy, null);
-        }
-        
-        public void loadNextSiblingDocumentAsync(int idIUnit, bool outofset, bool highlight, bool hierarchy, object userState) {
-            if ((this.loadNextSiblingDocumentOperationCompleted == null)) {
-                this.loadNextSiblingDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloadNextSiblingDocumentOperationCompleted);
-            }
-            this.InvokeAsync("loadNextSiblingDocument", new object[] {
-                        idIUnit,
-                        outofset,
-                        highlight,
-                        hierarchy}, this.loadNextSiblingDocumentOperationCompleted, userState);
-        }
-        
-        private void OnloadNextSiblingDocumentOperationCompleted(object arg) {
-            if ((this.loadNextSiblingDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadNextSiblingDocumentCompleted(this, new loadNextSiblingDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -373,10 +218,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void saveDocumentAsync(string document, bool sendEMail) {
-            this.saveDocumentAsync(document, sendEMail, null);
-        }
-        
         /// <summary>
         /// The userState is returned unchanged in saveDocumentCompleted. It is the only way to
         /// match a completion to the document that was sent.
@@ -390,13 +231,6 @@ namespace TitulusHelper.WebReference {
                         sendEMail}, this.saveDocumentOperationCompleted, userState);
         }
         
-        private void OnsaveDocumentOperationCompleted(object arg) {
-            if ((this.saveDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveDocumentCompleted(this, new saveDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// Unlike saveDocument, this call takes the unit id after the document string. Both values
         /// are positional.
@@ -408,26 +242,6 @@ namespace TitulusHelper.WebReference {
                         document,
                         idIUnit});
             return ((string)(results[0]));
-        }
-        
-        public void saveModifiedDocumentAsync(string document, int idIUnit) {
-            this.saveModifiedDocumentAsync(document, idIUnit, null);
-        }
-        
-        public void saveModifiedDocumentAsync(string document, int idIUnit, object userState) {
-            if ((this.saveModifiedDocumentOperationCompleted == null)) {
-                this.saveModifiedDocumentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsaveModifiedDocumentOperationCompleted);
-            }
-            this.InvokeAsync("saveModifiedDocument", new object[] {
-                        document,
-                        idIUnit}, this.saveModifiedDocumentOperationCompleted, userState);
-        }
-        
-        private void OnsaveModifiedDocumentOperationCompleted(object arg) {
-            if ((this.saveModifiedDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveModifiedDocumentCompleted(this, new saveModifiedDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -445,10 +259,6 @@ namespace TitulusHelper.WebReference {
             return ((bool)(results[0]));
         }
         
-        public void deleteDocumentAsync(int idIUnit) {
-            this.deleteDocumentAsync(idIUnit, null);
-        }
-        
         /// <summary>
         /// The result appears in deleteDocumentCompleted as a boxed bool inside the event args. A
         /// handler that reads it while Error is set cannot rely on that value.
@@ -459,13 +269,6 @@ namespace TitulusHelper.WebReference {
             }
             this.InvokeAsync("deleteDocument", new object[] {
                         idIUnit}, this.deleteDocumentOperationCompleted, userState);
-        }
-        
-        private void OndeleteDocumentOperationCompleted(object arg) {
-            if ((this.deleteDocumentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteDocumentCompleted(this, new deleteDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -480,25 +283,6 @@ namespace TitulusHelper.WebReference {
             object[] results = this.Invoke("uploadAttachment", new object[] {
                         fileName});
             return ((string)(results[0]));
-        }
-        
-        public void uploadAttachmentAsync(string[] fileName) {
-            this.uploadAttachmentAsync(fileName, null);
-        }
-        
-        public void uploadAttachmentAsync(string[] fileName, object userState) {
-            if ((this.uploadAttachmentOperationCompleted == null)) {
-                this.uploadAttachmentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnuploadAttachmentOperationCompleted);
-            }
-            this.InvokeAsync("uploadAttachment", new object[] {
-                        fileName}, this.uploadAttachmentOperationCompleted, userState);
-        }
-        
-        private void OnuploadAttachmentOperationCompleted(object arg) {
-            if ((this.uploadAttachmentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uploadAttachmentCompleted(this, new uploadAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -520,10 +304,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void checkInContentFilesAsync(int idIUnit, string[] fileName, string[] fileId, bool pdfConversion, bool sendEMail) {
-            this.checkInContentFilesAsync(idIUnit, fileName, fileId, pdfConversion, sendEMail, null);
-        }
-        
         /// <summary>
         /// The arrays are placed in the argument list as given and are not copied. Changing their
         /// contents before the request is serialized may change what gets sent.
@@ -538,13 +318,6 @@ namespace TitulusHelper.WebReference {
                         fileId,
                         pdfConversion,
                         sendEMail}, this.checkInContentFilesOperationCompleted, userState);
-        }
-        
-        private void OncheckInContentFilesOperationCompleted(object arg) {
-            if ((this.checkInContentFilesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkInContentFilesCompleted(this, new checkInContentFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <summary>
@@ -567,30 +340,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void checkInExistingContentFilesAsync(int idIUnit, string[] fileIdResume, string[] fileName, string[] fileIdUpdate, bool pdfConversion, bool sendEMail) {
-            this.checkInExistingContentFilesAsync(idIUnit, fileIdResume, fileName, fileIdUpdate, pdfConversion, sendEMail, null);
-        }
-        
-        public void checkInExistingContentFilesAsync(int idIUnit, string[] fileIdResume, string[] fileName, string[] fileIdUpdate, bool pdfConversion, bool sendEMail, object userState) {
-            if ((this.checkInExistingContentFilesOperationCompleted == null)) {
-                this.checkInExistingContentFilesOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckInExistingContentFilesOperationCompleted);
-            }
-            this.InvokeAsync("checkInExistingContentFiles", new object[] {
-                        idIUnit,
-                        fileIdResume,
-                        fileName,
-                        fileIdUpdate,
-                        pdfConversion,
-                        sendEMail}, this.checkInExistingContentFilesOperationCompleted, userState);
-        }
-        
-        private void OncheckInExistingContentFilesOperationCompleted(object arg) {
-            if ((this.checkInExistingContentFilesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkInExistingContentFilesCompleted(this, new checkInExistingContentFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// The @ prefix allows the C# keyword to be used as a parameter name. The identifier itself
         /// is lock, and that is the name used for this argument.
@@ -608,10 +357,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void checkOutContentFileAsync(int idIUnit, string fileId, bool @lock, bool dime) {
-            this.checkOutContentFileAsync(idIUnit, fileId, @lock, dime, null);
-        }
-        
         /// <summary>
         /// Like every Async method, this returns before the server replies. A result on the server
         /// side is only known once checkOutContentFileCompleted fires.
@@ -627,13 +372,6 @@ namespace TitulusHelper.WebReference {
                         dime}, this.checkOutContentFileOperationCompleted, userState);
         }
         
-        private void OncheckOutContentFileOperationCompleted(object arg) {
-            if ((this.checkOutContentFileCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkOutContentFileCompleted(this, new checkOutContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// Takes the same unit id and file id pair as checkOutContentFile, but without the two
         /// flags.
@@ -647,26 +385,6 @@ namespace TitulusHelper.WebReference {
             return ((string)(results[0]));
         }
         
-        public void unlockContentFileAsync(int idIUnit, string fileId) {
-            this.unlockContentFileAsync(idIUnit, fileId, null);
-        }
-        
-        public void unlockContentFileAsync(int idIUnit, string fileId, object userState) {
-            if ((this.unlockContentFileOperationCompleted == null)) {
-                this.unlockContentFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnunlockContentFileOperationCompleted);
-            }
-            this.InvokeAsync("unlockContentFile", new object[] {
-                        idIUnit,
-                        fileId}, this.unlockContentFileOperationCompleted, userState);
-        }
-        
-        private void OnunlockContentFileOperationCompleted(object arg) {
-            if ((this.unlockContentFileCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.unlockContentFileCompleted(this, new unlockContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         /// <summary>
         /// Only the unit id is sent. The reply string is returned as it arrives.
         /// </summary>
@@ -676,25 +394,6 @@ namespace TitulusHelper.WebReference {
             object[] results = this.Invoke("validateContentFile", new object[] {
                         idIUnit});
             return ((string)(results[0]));
-        }
-        
-        public void validateContentFileAsync(int idIUnit) {
-            this.validateContentFileAsync(idIUnit, null);
-        }
-        
-        public void validateContentFileAsync(int idIUnit, object userState) {
-            if ((this.validateContentFileOperationCompleted == null)) {
-                this.validateContentFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvalidateContentFileOperationCompleted);
-            }
-            this.InvokeAsync("validateContentFile", new object[] {
-                        idIUnit}, this.validateContentFileOperationCompleted, userState);
-        }
-        
-        private void OnvalidateContentFileOperationCompleted(object arg) {
-            if ((this.validateContentFileCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.validateContentFileCompleted(this, new validateContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
     }
 }
