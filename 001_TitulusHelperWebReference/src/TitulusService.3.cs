@@ -5,7 +5,7 @@
  * overwrite each other. init and executeQuery pass their arguments by position to the base class
  * Invoke, block until the reply arrives, and return the first result as a string. initAsync
  * instead starts the call through InvokeAsync with one cached callback, OninitOperationCompleted.
- * That callback wraps the outcome in initCompletedEventArgs and hands it to the handler held in a.
+ * That callback wraps the outcome in initCompletedEventArgs and hands it to the handlers of initCompleted.
  */
 using System;
 using System.Web.Services;
@@ -16,6 +16,8 @@ using Microsoft.Web.Services2;
 namespace TitulusHelper.WebReference {
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
+        private newSubFolderCompletedEventHandler ba;
+        
         /// <remarks/>
         public event newSubFolderCompletedEventHandler newSubFolderCompleted {
             // Subscribes into ba, combining onto a fresh snapshot on each pass, so a concurrent
@@ -41,6 +43,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private assignFolderRPACompletedEventHandler bb;
+        
         /// <remarks/>
         public event assignFolderRPACompletedEventHandler assignFolderRPACompleted {
             // Adds to bb. Combining two handlers of one type yields that same type, so the cast
@@ -67,6 +71,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private addInFolderCompletedEventHandler bc;
+        
         /// <remarks/>
         public event addInFolderCompletedEventHandler addInFolderCompleted {
             // Adds to bc. Usually one pass suffices; extra passes happen only while other threads
@@ -93,6 +99,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private removeFromFolderCompletedEventHandler bd;
+        
         /// <remarks/>
         public event removeFromFolderCompletedEventHandler removeFromFolderCompleted {
             // Adds to bd with the compare-and-swap loop. No lock object is needed, because the
@@ -119,6 +127,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private addLinkToFolderCompletedEventHandler be;
+        
         /// <remarks/>
         public event addLinkToFolderCompletedEventHandler addLinkToFolderCompleted {
             // Adds to be. Each successful pass replaces be with a new delegate object instead of
@@ -145,6 +155,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private getFolderContentCompletedEventHandler bg;
+        
         /// <remarks/>
         public event getFolderContentCompletedEventHandler getFolderContentCompleted {
             // Adds to bg. Concurrent adds from several threads all end up in the list, in the
@@ -170,6 +182,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private closeFolderCompletedEventHandler bi;
+        
         /// <remarks/>
         public event closeFolderCompletedEventHandler closeFolderCompleted {
             // Adds to bi, retrying with the value CompareExchange returned whenever another thread
@@ -196,6 +210,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private openFolderCompletedEventHandler bj;
+        
         /// <remarks/>
         public event openFolderCompletedEventHandler openFolderCompleted {
             // Adds to bj. Combine never changes the list it was given, so prev stays valid for the
@@ -221,6 +237,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private deleteFolderCompletedEventHandler bk;
+        
         /// <remarks/>
         public event deleteFolderCompletedEventHandler deleteFolderCompleted {
             // Adds to bk. The first subscriber turns bk from null into a single-handler delegate.
@@ -246,6 +264,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private startWorkflowCompletedEventHandler bl;
+        
         /// <remarks/>
         public event startWorkflowCompletedEventHandler startWorkflowCompleted {
             // Adds to bl with the same compare-and-swap retry.
@@ -271,6 +291,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private continueWorkflowCompletedEventHandler bo;
+        
         /// <remarks/>
         public event continueWorkflowCompletedEventHandler continueWorkflowCompleted {
             // Adds to bo. A lost race simply repeats the combine on the newer list.
@@ -296,6 +318,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private newIndexTitleCompletedEventHandler bp;
+        
         /// <remarks/>
         public event newIndexTitleCompletedEventHandler newIndexTitleCompleted {
             // Adds to bp. A null value is a no-op that ends after one exchange.
@@ -321,6 +345,8 @@ namespace TitulusHelper.WebReference {
             }
         }
 
+        private modifyIndexTitleCompletedEventHandler bq;
+        
         /// <remarks/>
         public event modifyIndexTitleCompletedEventHandler modifyIndexTitleCompleted {
             // Adds to bq. Each pass builds a new list from the latest snapshot, so earlier

@@ -610,9 +610,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnlastTitlePageOperationCompleted(object arg) {
-            if ((this.lastTitlePageCompleted != null)) {
+            if ((this.u != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lastTitlePageCompleted(this, new lastTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.u(this, new lastTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,9 +642,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncurrentTitlePageOperationCompleted(object arg) {
-            if ((this.currentTitlePageCompleted != null)) {
+            if ((this.v != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.currentTitlePageCompleted(this, new currentTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new currentTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -20,7 +20,7 @@ namespace TitulusHelper.WebReference {
         /// attribute names the reply element that carries the value. All of these must match what
         /// the service expects, because the reply is matched to this method by that element name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("grantRightReturn")]
         public string grantRight(int idIUnit, string rightType, string userName, string officeName, string centerCode, bool sendEMail) {
             // Invoke serializes this array by position against the method's parameters, so the
@@ -74,19 +74,19 @@ namespace TitulusHelper.WebReference {
         /// error, is discarded.
         /// </summary>
         private void OngrantRightOperationCompleted(object arg) {
-            if ((this.grantRightCompleted != null)) {
+            if ((this.ao != null)) {
                 // This callback is only handed to InvokeAsync, which posts an
                 // InvokeCompletedEventArgs, so the cast matches what is received.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // In the async form, a fault or network error is not thrown. It arrives in the
                 // Error property of the args, next to Cancelled and the caller's UserState.
                 // Handlers should check Error and Cancelled before using the result.
-                this.grantRightCompleted(this, new grantRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new grantRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("denyRightReturn")]
         public string denyRight(int idIUnit, string rightType, string userCode, string officeCode) {
             // Sends four values in this order: the int idIUnit, then rightType, userCode and
@@ -132,16 +132,16 @@ namespace TitulusHelper.WebReference {
         /// started, and it does nothing if denyRightCompleted has no subscriber.
         /// </summary>
         private void OndenyRightOperationCompleted(object arg) {
-            if ((this.denyRightCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the raw results array, error, cancelled flag and user state into
                 // denyRightCompletedEventArgs and raises the event with this client as the sender.
-                this.denyRightCompleted(this, new denyRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new denyRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("postItReturn")]
         public string postIt(int idIUnit, string postitContent) {
             // Sends two parameters: the int idIUnit, then postitContent. The int cannot be null,
@@ -179,16 +179,16 @@ namespace TitulusHelper.WebReference {
         /// without subscribing never sees the result or an error.
         /// </summary>
         private void OnpostItOperationCompleted(object arg) {
-            if ((this.postItCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UserState is returned exactly as passed to postItAsync, so a caller can use it
                 // to tell concurrent postIt calls apart in one shared handler.
-                this.postItCompleted(this, new postItCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new postItCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("cancelDocumentReturn")]
         public string cancelDocument(int idIUnit, string reason) {
             // Sends idIUnit and the reason string, in that order, and blocks until the service
@@ -226,16 +226,16 @@ namespace TitulusHelper.WebReference {
         /// Called on completion. It is a no-op when cancelDocumentCompleted is unset.
         /// </summary>
         private void OncancelDocumentOperationCompleted(object arg) {
-            if ((this.cancelDocumentCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any SoapException from the service is placed in Error here instead of being
                 // thrown, so a cancelDocument failure is visible only to a handler that reads it.
-                this.cancelDocumentCompleted(this, new cancelDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new cancelDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("applyRegistrationToDraftReturn")]
         public string applyRegistrationToDraft(int idIUnit, bool sendEMail) {
             // Sends the int idIUnit and the bool sendEMail. A bool cannot be null, so every
@@ -272,16 +272,16 @@ namespace TitulusHelper.WebReference {
         /// subscriber.
         /// </summary>
         private void OnapplyRegistrationToDraftOperationCompleted(object arg) {
-            if ((this.applyRegistrationToDraftCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Repackages the outcome as applyRegistrationToDraftCompletedEventArgs for the
                 // event's handlers.
-                this.applyRegistrationToDraftCompleted(this, new applyRegistrationToDraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new applyRegistrationToDraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("applyRegistrationToDraftWithNRecReturn")]
         public string applyRegistrationToDraftWithNRec(string nrecord, bool sendEMail) {
             // Differs from applyRegistrationToDraft only in the first argument: it takes the
@@ -317,15 +317,15 @@ namespace TitulusHelper.WebReference {
         /// outcome is dropped.
         /// </summary>
         private void OnapplyRegistrationToDraftWithNRecOperationCompleted(object arg) {
-            if ((this.applyRegistrationToDraftWithNRecCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The wrapped args carry Results, Error, Cancelled and UserState unchanged.
-                this.applyRegistrationToDraftWithNRecCompleted(this, new applyRegistrationToDraftWithNRecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new applyRegistrationToDraftWithNRecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("applyRegistrationMarkReturn")]
         public string applyRegistrationMark(int idIUnit) {
             // This operation takes a single argument, so the request array has exactly one
@@ -358,15 +358,15 @@ namespace TitulusHelper.WebReference {
         /// Completion path for applyRegistrationMarkAsync. It does nothing without a subscriber.
         /// </summary>
         private void OnapplyRegistrationMarkOperationCompleted(object arg) {
-            if ((this.applyRegistrationMarkCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises applyRegistrationMarkCompleted with the repackaged outcome.
-                this.applyRegistrationMarkCompleted(this, new applyRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new applyRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("getRegistrationMarkReturn")]
         public string getRegistrationMark(int idIUnit, bool html) {
             // The html flag is sent as a second argument. For example, getRegistrationMark(42,
@@ -402,16 +402,16 @@ namespace TitulusHelper.WebReference {
         /// Runs when getRegistrationMarkAsync finishes. It does nothing if no handler is attached.
         /// </summary>
         private void OngetRegistrationMarkOperationCompleted(object arg) {
-            if ((this.getRegistrationMarkCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome into getRegistrationMarkCompletedEventArgs and raises the
                 // event.
-                this.getRegistrationMarkCompleted(this, new getRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new getRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("getDesktopReturn")]
         public string getDesktop(string desktopRule) {
             // Sends the desktopRule string as its only argument. Null or empty values are passed
@@ -443,16 +443,16 @@ namespace TitulusHelper.WebReference {
         /// Raises getDesktopCompleted if it has a subscriber.
         /// </summary>
         private void OngetDesktopOperationCompleted(object arg) {
-            if ((this.getDesktopCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled must be checked by the handler, because a failed getDesktop
                 // call does not throw here.
-                this.getDesktopCompleted(this, new getDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new getDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("getCustomDesktopReturn")]
         public string getCustomDesktop(string desktopRule) {
             // Takes the same single string parameter as getDesktop but targets a different remote
@@ -486,15 +486,15 @@ namespace TitulusHelper.WebReference {
         /// Completion path. It does nothing without a subscriber.
         /// </summary>
         private void OngetCustomDesktopOperationCompleted(object arg) {
-            if ((this.getCustomDesktopCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises getCustomDesktopCompleted with the wrapped outcome.
-                this.getCustomDesktopCompleted(this, new getCustomDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new getCustomDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("newFolderReturn")]
         public string newFolder(string xmlFolder) {
             // Passes xmlFolder through as one string argument. Any structure inside it is built by
@@ -526,15 +526,15 @@ namespace TitulusHelper.WebReference {
         /// Raises newFolderCompleted if handled.
         /// </summary>
         private void OnnewFolderOperationCompleted(object arg) {
-            if ((this.newFolderCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Repackages the outcome into newFolderCompletedEventArgs.
-                this.newFolderCompleted(this, new newFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new newFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("newSubFolderReturn")]
         public string newSubFolder(string folderParentCode, string folderChildSubject, string folderChildDiscard, string folderChildNote, string folderChildYear) {
             // Five string arguments are sent by position, all of the same type. Swapping two of
@@ -575,15 +575,15 @@ namespace TitulusHelper.WebReference {
         /// Runs on completion. It does nothing without a subscriber.
         /// </summary>
         private void OnnewSubFolderOperationCompleted(object arg) {
-            if ((this.newSubFolderCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises newSubFolderCompleted with the wrapped outcome.
-                this.newSubFolderCompleted(this, new newSubFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new newSubFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("assignFolderRPAReturn")]
         public bool assignFolderRPA(string folderCode, string userName, string officeName, string centerCode, bool sendEMail) {
             // This is the only operation in this client whose reply is a bool. The five values
@@ -624,16 +624,16 @@ namespace TitulusHelper.WebReference {
         /// Completion path for assignFolderRPAAsync.
         /// </summary>
         private void OnassignFolderRPAOperationCompleted(object arg) {
-            if ((this.assignFolderRPACompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results still arrives as an object array here, and the boolean is read from it
                 // by the typed args class.
-                this.assignFolderRPACompleted(this, new assignFolderRPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new assignFolderRPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("addInFolderReturn")]
         public string addInFolder(string xmlInFolder) {
             // Sends xmlInFolder as a single string without checking it.
@@ -664,15 +664,15 @@ namespace TitulusHelper.WebReference {
         /// Raises addInFolderCompleted if handled.
         /// </summary>
         private void OnaddInFolderOperationCompleted(object arg) {
-            if ((this.addInFolderCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome for the handler.
-                this.addInFolderCompleted(this, new addInFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new addInFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("removeFromFolderReturn")]
         public string removeFromFolder(string xmlInFolder) {
             // Takes a parameter with the same name and type as addInFolder, but calls the
@@ -705,15 +705,15 @@ namespace TitulusHelper.WebReference {
         /// Completion path. It does nothing without a subscriber.
         /// </summary>
         private void OnremoveFromFolderOperationCompleted(object arg) {
-            if ((this.removeFromFolderCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises removeFromFolderCompleted.
-                this.removeFromFolderCompleted(this, new removeFromFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new removeFromFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("addLinkToFolderReturn")]
         public string addLinkToFolder(string xmlLinkToFolder) {
             // Sends xmlLinkToFolder as one string argument.
@@ -744,15 +744,15 @@ namespace TitulusHelper.WebReference {
         /// Raises addLinkToFolderCompleted if handled.
         /// </summary>
         private void OnaddLinkToFolderOperationCompleted(object arg) {
-            if ((this.addLinkToFolderCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome for the handler.
-                this.addLinkToFolderCompleted(this, new addLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new addLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("deleteLinkToFolderReturn")]
         public string deleteLinkToFolder(string xmlLinkToFolder) {
             // Mirrors addLinkToFolder: it has the same parameter but calls deleteLinkToFolder.
@@ -783,15 +783,15 @@ namespace TitulusHelper.WebReference {
         /// Completion path. It does nothing without a subscriber.
         /// </summary>
         private void OndeleteLinkToFolderOperationCompleted(object arg) {
-            if ((this.deleteLinkToFolderCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises deleteLinkToFolderCompleted.
-                this.deleteLinkToFolderCompleted(this, new deleteLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new deleteLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("getFolderContentReturn")]
         public string getFolderContent(string folderCode, bool linked, string titleRule) {
             // Order matters here: folderCode, then the linked flag, then titleRule. Swapping the
@@ -828,15 +828,15 @@ namespace TitulusHelper.WebReference {
         /// Raises getFolderContentCompleted if handled.
         /// </summary>
         private void OngetFolderContentOperationCompleted(object arg) {
-            if ((this.getFolderContentCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome for the handler.
-                this.getFolderContentCompleted(this, new getFolderContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new getFolderContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("getFolderHierarchyReturn")]
         public string getFolderHierarchy(string folderCode, bool linked) {
             // Sends folderCode and the bool linked. It takes the same first two arguments as
@@ -870,11 +870,471 @@ namespace TitulusHelper.WebReference {
         /// Completion path for the last operation. It does nothing without a subscriber.
         /// </summary>
         private void OngetFolderHierarchyOperationCompleted(object arg) {
-            if ((this.getFolderHierarchyCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises getFolderHierarchyCompleted with the repackaged Results, Error, Cancelled
                 // and UserState.
-                this.getFolderHierarchyCompleted(this, new getFolderHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new getFolderHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("closeFolderReturn")]
+        public string closeFolder(string folderCode) {
+            object[] results = this.Invoke("closeFolder", new object[] {
+                        folderCode});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void closeFolderAsync(string folderCode) {
+            this.closeFolderAsync(folderCode, null);
+        }
+        
+        /// <remarks/>
+        public void closeFolderAsync(string folderCode, object userState) {
+            if ((this.closeFolderOperationCompleted == null)) {
+                this.closeFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OncloseFolderOperationCompleted);
+            }
+            this.InvokeAsync("closeFolder", new object[] {
+                        folderCode}, this.closeFolderOperationCompleted, userState);
+        }
+        
+        private void OncloseFolderOperationCompleted(object arg) {
+            if ((this.bi != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bi(this, new closeFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("openFolderReturn")]
+        public string openFolder(string folderCode) {
+            object[] results = this.Invoke("openFolder", new object[] {
+                        folderCode});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void openFolderAsync(string folderCode) {
+            this.openFolderAsync(folderCode, null);
+        }
+        
+        /// <remarks/>
+        public void openFolderAsync(string folderCode, object userState) {
+            if ((this.openFolderOperationCompleted == null)) {
+                this.openFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnopenFolderOperationCompleted);
+            }
+            this.InvokeAsync("openFolder", new object[] {
+                        folderCode}, this.openFolderOperationCompleted, userState);
+        }
+        
+        private void OnopenFolderOperationCompleted(object arg) {
+            if ((this.bj != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bj(this, new openFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("deleteFolderReturn")]
+        public bool deleteFolder(string folderCode) {
+            object[] results = this.Invoke("deleteFolder", new object[] {
+                        folderCode});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void deleteFolderAsync(string folderCode) {
+            this.deleteFolderAsync(folderCode, null);
+        }
+        
+        /// <remarks/>
+        public void deleteFolderAsync(string folderCode, object userState) {
+            if ((this.deleteFolderOperationCompleted == null)) {
+                this.deleteFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteFolderOperationCompleted);
+            }
+            this.InvokeAsync("deleteFolder", new object[] {
+                        folderCode}, this.deleteFolderOperationCompleted, userState);
+        }
+        
+        private void OndeleteFolderOperationCompleted(object arg) {
+            if ((this.bk != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bk(this, new deleteFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("startWorkflowReturn")]
+        public bool startWorkflow(int idIUnit, string workflowName) {
+            object[] results = this.Invoke("startWorkflow", new object[] {
+                        idIUnit,
+                        workflowName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void startWorkflowAsync(int idIUnit, string workflowName) {
+            this.startWorkflowAsync(idIUnit, workflowName, null);
+        }
+        
+        /// <remarks/>
+        public void startWorkflowAsync(int idIUnit, string workflowName, object userState) {
+            if ((this.startWorkflowOperationCompleted == null)) {
+                this.startWorkflowOperationCompleted = new System.Threading.SendOrPostCallback(this.OnstartWorkflowOperationCompleted);
+            }
+            this.InvokeAsync("startWorkflow", new object[] {
+                        idIUnit,
+                        workflowName}, this.startWorkflowOperationCompleted, userState);
+        }
+        
+        private void OnstartWorkflowOperationCompleted(object arg) {
+            if ((this.bl != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bl(this, new startWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getWorkflowIdReturn")]
+        public string getWorkflowId(int idIUnit) {
+            object[] results = this.Invoke("getWorkflowId", new object[] {
+                        idIUnit});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getWorkflowIdAsync(int idIUnit) {
+            this.getWorkflowIdAsync(idIUnit, null);
+        }
+        
+        /// <remarks/>
+        public void getWorkflowIdAsync(int idIUnit, object userState) {
+            if ((this.getWorkflowIdOperationCompleted == null)) {
+                this.getWorkflowIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetWorkflowIdOperationCompleted);
+            }
+            this.InvokeAsync("getWorkflowId", new object[] {
+                        idIUnit}, this.getWorkflowIdOperationCompleted, userState);
+        }
+        
+        private void OngetWorkflowIdOperationCompleted(object arg) {
+            if ((this.bm != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bm(this, new getWorkflowIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getWorkflowActionReturn")]
+        public string getWorkflowAction(int idIUnit, string workflowId) {
+            object[] results = this.Invoke("getWorkflowAction", new object[] {
+                        idIUnit,
+                        workflowId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getWorkflowActionAsync(int idIUnit, string workflowId) {
+            this.getWorkflowActionAsync(idIUnit, workflowId, null);
+        }
+        
+        /// <remarks/>
+        public void getWorkflowActionAsync(int idIUnit, string workflowId, object userState) {
+            if ((this.getWorkflowActionOperationCompleted == null)) {
+                this.getWorkflowActionOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetWorkflowActionOperationCompleted);
+            }
+            this.InvokeAsync("getWorkflowAction", new object[] {
+                        idIUnit,
+                        workflowId}, this.getWorkflowActionOperationCompleted, userState);
+        }
+        
+        private void OngetWorkflowActionOperationCompleted(object arg) {
+            if ((this.bn != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bn(this, new getWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("continueWorkflowReturn")]
+        public string continueWorkflow(int idIUnit, string workflowId, string actionId) {
+            object[] results = this.Invoke("continueWorkflow", new object[] {
+                        idIUnit,
+                        workflowId,
+                        actionId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void continueWorkflowAsync(int idIUnit, string workflowId, string actionId) {
+            this.continueWorkflowAsync(idIUnit, workflowId, actionId, null);
+        }
+        
+        /// <remarks/>
+        public void continueWorkflowAsync(int idIUnit, string workflowId, string actionId, object userState) {
+            if ((this.continueWorkflowOperationCompleted == null)) {
+                this.continueWorkflowOperationCompleted = new System.Threading.SendOrPostCallback(this.OncontinueWorkflowOperationCompleted);
+            }
+            this.InvokeAsync("continueWorkflow", new object[] {
+                        idIUnit,
+                        workflowId,
+                        actionId}, this.continueWorkflowOperationCompleted, userState);
+        }
+        
+        private void OncontinueWorkflowOperationCompleted(object arg) {
+            if ((this.bo != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bo(this, new continueWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("newIndexTitleReturn")]
+        public string newIndexTitle(string xmlIndexTitle) {
+            object[] results = this.Invoke("newIndexTitle", new object[] {
+                        xmlIndexTitle});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void newIndexTitleAsync(string xmlIndexTitle) {
+            this.newIndexTitleAsync(xmlIndexTitle, null);
+        }
+        
+        /// <remarks/>
+        public void newIndexTitleAsync(string xmlIndexTitle, object userState) {
+            if ((this.newIndexTitleOperationCompleted == null)) {
+                this.newIndexTitleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnnewIndexTitleOperationCompleted);
+            }
+            this.InvokeAsync("newIndexTitle", new object[] {
+                        xmlIndexTitle}, this.newIndexTitleOperationCompleted, userState);
+        }
+        
+        private void OnnewIndexTitleOperationCompleted(object arg) {
+            if ((this.bp != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bp(this, new newIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("modifyIndexTitleReturn")]
+        public string modifyIndexTitle(int idIUnit, string xmlIndexTitle) {
+            object[] results = this.Invoke("modifyIndexTitle", new object[] {
+                        idIUnit,
+                        xmlIndexTitle});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void modifyIndexTitleAsync(int idIUnit, string xmlIndexTitle) {
+            this.modifyIndexTitleAsync(idIUnit, xmlIndexTitle, null);
+        }
+        
+        /// <remarks/>
+        public void modifyIndexTitleAsync(int idIUnit, string xmlIndexTitle, object userState) {
+            if ((this.modifyIndexTitleOperationCompleted == null)) {
+                this.modifyIndexTitleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmodifyIndexTitleOperationCompleted);
+            }
+            this.InvokeAsync("modifyIndexTitle", new object[] {
+                        idIUnit,
+                        xmlIndexTitle}, this.modifyIndexTitleOperationCompleted, userState);
+        }
+        
+        private void OnmodifyIndexTitleOperationCompleted(object arg) {
+            if ((this.bq != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bq(this, new modifyIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getIndexTitleReturn")]
+        public string getIndexTitle(string indexTitleCode, bool @lock) {
+            object[] results = this.Invoke("getIndexTitle", new object[] {
+                        indexTitleCode,
+                        @lock});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getIndexTitleAsync(string indexTitleCode, bool @lock) {
+            this.getIndexTitleAsync(indexTitleCode, @lock, null);
+        }
+        
+        /// <remarks/>
+        public void getIndexTitleAsync(string indexTitleCode, bool @lock, object userState) {
+            if ((this.getIndexTitleOperationCompleted == null)) {
+                this.getIndexTitleOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetIndexTitleOperationCompleted);
+            }
+            this.InvokeAsync("getIndexTitle", new object[] {
+                        indexTitleCode,
+                        @lock}, this.getIndexTitleOperationCompleted, userState);
+        }
+        
+        private void OngetIndexTitleOperationCompleted(object arg) {
+            if ((this.br != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.br(this, new getIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("unlockIndexTitleWithCodReturn")]
+        public bool unlockIndexTitleWithCod(string indexTitleCode) {
+            object[] results = this.Invoke("unlockIndexTitleWithCod", new object[] {
+                        indexTitleCode});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void unlockIndexTitleWithCodAsync(string indexTitleCode) {
+            this.unlockIndexTitleWithCodAsync(indexTitleCode, null);
+        }
+        
+        /// <remarks/>
+        public void unlockIndexTitleWithCodAsync(string indexTitleCode, object userState) {
+            if ((this.unlockIndexTitleWithCodOperationCompleted == null)) {
+                this.unlockIndexTitleWithCodOperationCompleted = new System.Threading.SendOrPostCallback(this.OnunlockIndexTitleWithCodOperationCompleted);
+            }
+            this.InvokeAsync("unlockIndexTitleWithCod", new object[] {
+                        indexTitleCode}, this.unlockIndexTitleWithCodOperationCompleted, userState);
+        }
+        
+        private void OnunlockIndexTitleWithCodOperationCompleted(object arg) {
+            if ((this.bs != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bs(this, new unlockIndexTitleWithCodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("unlockIndexTitleReturn")]
+        public bool unlockIndexTitle(int idIUnit) {
+            object[] results = this.Invoke("unlockIndexTitle", new object[] {
+                        idIUnit});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void unlockIndexTitleAsync(int idIUnit) {
+            this.unlockIndexTitleAsync(idIUnit, null);
+        }
+        
+        /// <remarks/>
+        public void unlockIndexTitleAsync(int idIUnit, object userState) {
+            if ((this.unlockIndexTitleOperationCompleted == null)) {
+                this.unlockIndexTitleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnunlockIndexTitleOperationCompleted);
+            }
+            this.InvokeAsync("unlockIndexTitle", new object[] {
+                        idIUnit}, this.unlockIndexTitleOperationCompleted, userState);
+        }
+        
+        private void OnunlockIndexTitleOperationCompleted(object arg) {
+            if ((this.bt != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bt(this, new unlockIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("deleteIndexTitleWithCodReturn")]
+        public bool deleteIndexTitleWithCod(string indexTitleCode) {
+            object[] results = this.Invoke("deleteIndexTitleWithCod", new object[] {
+                        indexTitleCode});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void deleteIndexTitleWithCodAsync(string indexTitleCode) {
+            this.deleteIndexTitleWithCodAsync(indexTitleCode, null);
+        }
+        
+        /// <remarks/>
+        public void deleteIndexTitleWithCodAsync(string indexTitleCode, object userState) {
+            if ((this.deleteIndexTitleWithCodOperationCompleted == null)) {
+                this.deleteIndexTitleWithCodOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteIndexTitleWithCodOperationCompleted);
+            }
+            this.InvokeAsync("deleteIndexTitleWithCod", new object[] {
+                        indexTitleCode}, this.deleteIndexTitleWithCodOperationCompleted, userState);
+        }
+        
+        private void OndeleteIndexTitleWithCodOperationCompleted(object arg) {
+            if ((this.bu != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bu(this, new deleteIndexTitleWithCodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("deleteIndexTitleReturn")]
+        public bool deleteIndexTitle(int idIUnit) {
+            object[] results = this.Invoke("deleteIndexTitle", new object[] {
+                        idIUnit});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void deleteIndexTitleAsync(int idIUnit) {
+            this.deleteIndexTitleAsync(idIUnit, null);
+        }
+        
+        /// <remarks/>
+        public void deleteIndexTitleAsync(int idIUnit, object userState) {
+            if ((this.deleteIndexTitleOperationCompleted == null)) {
+                this.deleteIndexTitleOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteIndexTitleOperationCompleted);
+            }
+            this.InvokeAsync("deleteIndexTitle", new object[] {
+                        idIUnit}, this.deleteIndexTitleOperationCompleted, userState);
+        }
+        
+        private void OndeleteIndexTitleOperationCompleted(object arg) {
+            if ((this.bv != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bv(this, new deleteIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getWsReleaseReturn")]
+        public string getWsRelease() {
+            object[] results = this.Invoke("getWsRelease", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getWsReleaseAsync() {
+            this.getWsReleaseAsync(null);
+        }
+        
+        /// <remarks/>
+        public void getWsReleaseAsync(object userState) {
+            if ((this.getWsReleaseOperationCompleted == null)) {
+                this.getWsReleaseOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetWsReleaseOperationCompleted);
+            }
+            this.InvokeAsync("getWsRelease", new object[0], this.getWsReleaseOperationCompleted, userState);
+        }
+        
+        private void OngetWsReleaseOperationCompleted(object arg) {
+            if ((this.bw != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bw(this, new getWsReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

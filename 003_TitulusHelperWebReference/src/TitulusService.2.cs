@@ -9,6 +9,8 @@ namespace TitulusHelper.WebReference {
     
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
+        private lastTitlePageCompletedEventHandler u;
+        
         /// <remarks/>
         public event lastTitlePageCompletedEventHandler lastTitlePageCompleted {
             // Delegate combination builds a new invocation list and stores it back in the backing
@@ -21,6 +23,8 @@ namespace TitulusHelper.WebReference {
             remove { u -= value; }
         }
         
+        private currentTitlePageCompletedEventHandler v;
+        
         /// <remarks/>
         public event currentTitlePageCompletedEventHandler currentTitlePageCompleted {
             // Each event has its own backing field, so adding or removing a handler here never
@@ -29,11 +33,15 @@ namespace TitulusHelper.WebReference {
             remove { v -= value; }
         }
         
+        private unlockDocumentCompletedEventHandler w;
+        
         /// <remarks/>
         public event unlockDocumentCompletedEventHandler unlockDocumentCompleted {
             add { w += value; }
             remove { w -= value; }
         }
+        
+        private loadFirstDocumentCompletedEventHandler x;
         
         /// <summary>
         /// The seven load events that follow each need a handler of their own delegate type, even
@@ -44,11 +52,15 @@ namespace TitulusHelper.WebReference {
             remove { x -= value; }
         }
         
+        private loadNextDocumentCompletedEventHandler y;
+        
         /// <remarks/>
         public event loadNextDocumentCompletedEventHandler loadNextDocumentCompleted {
             add { y += value; }
             remove { y -= value; }
         }
+        
+        private loadLastDocumentCompletedEventHandler z;
         
         /// <remarks/>
         public event loadLastDocumentCompletedEventHandler loadLastDocumentCompleted {
@@ -56,11 +68,15 @@ namespace TitulusHelper.WebReference {
             remove { z -= value; }
         }
         
+        private loadPrevDocumentCompletedEventHandler aa;
+        
         /// <remarks/>
         public event loadPrevDocumentCompletedEventHandler loadPrevDocumentCompleted {
             add { aa += value; }
             remove { aa -= value; }
         }
+        
+        private loadParentDocumentCompletedEventHandler ab;
         
         /// <remarks/>
         public event loadParentDocumentCompletedEventHandler loadParentDocumentCompleted {
@@ -68,11 +84,15 @@ namespace TitulusHelper.WebReference {
             remove { ab -= value; }
         }
         
+        private loadChildDocumentCompletedEventHandler ac;
+        
         /// <remarks/>
         public event loadChildDocumentCompletedEventHandler loadChildDocumentCompleted {
             add { ac += value; }
             remove { ac -= value; }
         }
+        
+        private loadPrevSiblingDocumentCompletedEventHandler ad;
         
         /// <remarks/>
         public event loadPrevSiblingDocumentCompletedEventHandler loadPrevSiblingDocumentCompleted {
@@ -80,11 +100,15 @@ namespace TitulusHelper.WebReference {
             remove { ad -= value; }
         }
         
+        private loadNextSiblingDocumentCompletedEventHandler ae;
+        
         /// <remarks/>
         public event loadNextSiblingDocumentCompletedEventHandler loadNextSiblingDocumentCompleted {
             add { ae += value; }
             remove { ae -= value; }
         }
+        
+        private saveDocumentCompletedEventHandler af;
         
         /// <remarks/>
         public event saveDocumentCompletedEventHandler saveDocumentCompleted {
@@ -94,11 +118,15 @@ namespace TitulusHelper.WebReference {
             remove { af -= value; }
         }
         
+        private saveModifiedDocumentCompletedEventHandler ag;
+        
         /// <remarks/>
         public event saveModifiedDocumentCompletedEventHandler saveModifiedDocumentCompleted {
             add { ag += value; }
             remove { ag -= value; }
         }
+        
+        private deleteDocumentCompletedEventHandler ah;
         
         /// <remarks/>
         public event deleteDocumentCompletedEventHandler deleteDocumentCompleted {
@@ -106,11 +134,15 @@ namespace TitulusHelper.WebReference {
             remove { ah -= value; }
         }
         
+        private uploadAttachmentCompletedEventHandler ai;
+        
         /// <remarks/>
         public event uploadAttachmentCompletedEventHandler uploadAttachmentCompleted {
             add { ai += value; }
             remove { ai -= value; }
         }
+        
+        private checkInContentFilesCompletedEventHandler aj;
         
         /// <remarks/>
         public event checkInContentFilesCompletedEventHandler checkInContentFilesCompleted {
@@ -121,11 +153,15 @@ namespace TitulusHelper.WebReference {
             remove { aj -= value; }
         }
         
+        private checkInExistingContentFilesCompletedEventHandler ak;
+        
         /// <remarks/>
         public event checkInExistingContentFilesCompletedEventHandler checkInExistingContentFilesCompleted {
             add { ak += value; }
             remove { ak -= value; }
         }
+        
+        private checkOutContentFileCompletedEventHandler al;
         
         /// <remarks/>
         public event checkOutContentFileCompletedEventHandler checkOutContentFileCompleted {
@@ -133,11 +169,15 @@ namespace TitulusHelper.WebReference {
             remove { al -= value; }
         }
         
+        private unlockContentFileCompletedEventHandler am;
+        
         /// <remarks/>
         public event unlockContentFileCompletedEventHandler unlockContentFileCompleted {
             add { am += value; }
             remove { am -= value; }
         }
+        
+        private validateContentFileCompletedEventHandler an;
         
         /// <remarks/>
         public event validateContentFileCompletedEventHandler validateContentFileCompleted {
@@ -145,11 +185,15 @@ namespace TitulusHelper.WebReference {
             remove { an -= value; }
         }
         
+        private grantRightCompletedEventHandler ao;
+        
         /// <remarks/>
         public event grantRightCompletedEventHandler grantRightCompleted {
             add { ao += value; }
             remove { ao -= value; }
         }
+        
+        private denyRightCompletedEventHandler ap;
         
         /// <remarks/>
         public event denyRightCompletedEventHandler denyRightCompleted {
@@ -157,17 +201,23 @@ namespace TitulusHelper.WebReference {
             remove { ap -= value; }
         }
         
+        private postItCompletedEventHandler aq;
+        
         /// <remarks/>
         public event postItCompletedEventHandler postItCompleted {
             add { aq += value; }
             remove { aq -= value; }
         }
         
+        private cancelDocumentCompletedEventHandler ar;
+        
         /// <remarks/>
         public event cancelDocumentCompletedEventHandler cancelDocumentCompleted {
             add { ar += value; }
             remove { ar -= value; }
         }
+        
+        private applyRegistrationToDraftCompletedEventHandler at;
         
         /// <remarks/>
         public event applyRegistrationToDraftCompletedEventHandler applyRegistrationToDraftCompleted {
@@ -177,17 +227,23 @@ namespace TitulusHelper.WebReference {
             remove { at -= value; }
         }
         
+        private applyRegistrationToDraftWithNRecCompletedEventHandler au;
+        
         /// <remarks/>
         public event applyRegistrationToDraftWithNRecCompletedEventHandler applyRegistrationToDraftWithNRecCompleted {
             add { au += value; }
             remove { au -= value; }
         }
         
+        private applyRegistrationMarkCompletedEventHandler av;
+        
         /// <remarks/>
         public event applyRegistrationMarkCompletedEventHandler applyRegistrationMarkCompleted {
             add { av += value; }
             remove { av -= value; }
         }
+        
+        private getRegistrationMarkCompletedEventHandler aw;
         
         /// <remarks/>
         public event getRegistrationMarkCompletedEventHandler getRegistrationMarkCompleted {

@@ -1,6 +1,8 @@
 namespace TitulusHelper.WebReference {
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
         
+        private getDesktopCompletedEventHandler ax;
+        
         /// <summary>
         /// Raised when an asynchronous getDesktop call finishes. Handlers live in ax, and add and
         /// remove update it with a compare-and-swap loop rather than a lock. Subscribing and
@@ -50,6 +52,8 @@ namespace TitulusHelper.WebReference {
             }
         }
         
+        private getCustomDesktopCompletedEventHandler ay;
+        
         /// <summary>
         /// Same lock-free add and remove pattern as getDesktopCompleted, applied to the field ay.
         /// </summary>
@@ -75,6 +79,8 @@ namespace TitulusHelper.WebReference {
                 } while ((object)current != (object)original);
             }
         }
+        
+        private newFolderCompletedEventHandler az;
         
         /// <summary>
         /// Completion event for newFolder. Handlers are kept in az and updated with the same
@@ -102,6 +108,8 @@ namespace TitulusHelper.WebReference {
             }
         }
         
+        private deleteLinkToFolderCompletedEventHandler bf;
+        
         /// <summary>
         /// Completion event for deleteLinkToFolder. It uses field bf and the same lock-free
         /// updates.
@@ -126,6 +134,8 @@ namespace TitulusHelper.WebReference {
                 } while ((object)current != (object)original);
             }
         }
+        
+        private getFolderHierarchyCompletedEventHandler bh;
         
         /// <summary>
         /// Completion event for getFolderHierarchy. It uses field bh and the same lock-free
@@ -152,6 +162,8 @@ namespace TitulusHelper.WebReference {
             }
         }
         
+        private getWorkflowIdCompletedEventHandler bm;
+        
         /// <summary>
         /// Completion event for getWorkflowId. It uses field bm and the same lock-free updates.
         /// </summary>
@@ -175,6 +187,8 @@ namespace TitulusHelper.WebReference {
                 } while ((object)current != (object)original);
             }
         }
+        
+        private getWorkflowActionCompletedEventHandler bn;
         
         /// <summary>
         /// Completion event for getWorkflowAction. It uses field bn and the same lock-free updates.
@@ -200,6 +214,8 @@ namespace TitulusHelper.WebReference {
             }
         }
         
+        private getIndexTitleCompletedEventHandler br;
+        
         /// <summary>
         /// Completion event for getIndexTitle. It uses field br and the same lock-free updates.
         /// </summary>
@@ -223,6 +239,8 @@ namespace TitulusHelper.WebReference {
                 } while ((object)current != (object)original);
             }
         }
+        
+        private unlockIndexTitleWithCodCompletedEventHandler bs;
         
         /// <summary>
         /// Completion event for unlockIndexTitleWithCod. It uses field bs and is kept separate from
@@ -249,6 +267,8 @@ namespace TitulusHelper.WebReference {
             }
         }
         
+        private unlockIndexTitleCompletedEventHandler bt;
+        
         /// <summary>
         /// Completion event for unlockIndexTitle. It uses field bt and the same lock-free updates.
         /// </summary>
@@ -272,6 +292,8 @@ namespace TitulusHelper.WebReference {
                 } while ((object)current != (object)original);
             }
         }
+        
+        private deleteIndexTitleWithCodCompletedEventHandler bu;
         
         /// <summary>
         /// Completion event for deleteIndexTitleWithCod. It uses field bu and is separate from the
@@ -298,6 +320,8 @@ namespace TitulusHelper.WebReference {
             }
         }
         
+        private deleteIndexTitleCompletedEventHandler bv;
+        
         /// <summary>
         /// Completion event for deleteIndexTitle. It uses field bv and the same lock-free updates.
         /// </summary>
@@ -321,6 +345,8 @@ namespace TitulusHelper.WebReference {
                 } while ((object)current != (object)original);
             }
         }
+        
+        private getWsReleaseCompletedEventHandler bw;
         
         /// <summary>
         /// Completion event for getWsRelease. It uses field bw and the same lock-free updates.
@@ -353,7 +379,7 @@ namespace TitulusHelper.WebReference {
         /// read from the second. Both must match what the service publishes, or the response
         /// element will not be mapped and deserialization fails.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("initReturn")]
         public string init(string host, string port, string user, string pnumber, string db, int titlePageSize, int indexPageSize) {
             // Invoke blocks until the response arrives. It throws on SOAP faults and transport
@@ -409,14 +435,14 @@ namespace TitulusHelper.WebReference {
         /// flag are all dropped.
         /// </summary>
         private void OninitOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.initCompleted != null)) {
                 // The protocol always passes InvokeCompletedEventArgs to this callback. It holds
                 // the results array, the Error, the Cancelled flag and the userState given to
                 // initAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed as the whole array. initCompletedEventArgs is expected to read
                 // element 0, which matches how the synchronous call reads it.
-                this.a(this, new initCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.initCompleted(this, new initCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,7 +450,7 @@ namespace TitulusHelper.WebReference {
         /// The namespaces here match those of init. The response element is named
         /// executeQueryReturn.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.example", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("executeQueryReturn")]
         public string executeQuery(string query, string orderby, bool extended, bool similarity, bool probabilistic, bool hierarchy, int titlePageSize) {
             // The seven arguments are sent by position. titlePageSize is sent again for each

@@ -40,12 +40,12 @@ namespace TitulusHelper.WebReference {
         private void OnunlockDocumentOperationCompleted(object arg) {
             // The null test stops a completion with no subscribers from throwing. The response is
             // still fully read and then thrown away.
-            if ((this.unlockDocumentCompleted != null)) {
+            if ((this.w != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class. The
                 // cast copies its Results, Error, Cancelled and UserState into the typed args for
                 // this operation.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.unlockDocumentCompleted(this, new unlockDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new unlockDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,7 +54,7 @@ namespace TitulusHelper.WebReference {
         /// build the SOAP RPC message. Renaming the C# method without also changing that string
         /// makes the lookup fail. The empty first argument sends an empty SOAPAction.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadFirstDocumentReturn")]
         public string loadFirstDocument(bool hierarchy, bool highlight, bool sharedobj) {
             // Parameters go over the wire in the order they appear in this array. That order must
@@ -90,9 +90,9 @@ namespace TitulusHelper.WebReference {
         /// before reading the result.
         /// </summary>
         private void OnloadFirstDocumentOperationCompleted(object arg) {
-            if ((this.loadFirstDocumentCompleted != null)) {
+            if ((this.x != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadFirstDocumentCompleted(this, new loadFirstDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.x(this, new loadFirstDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,7 +100,7 @@ namespace TitulusHelper.WebReference {
         /// The three arguments and their order match loadFirstDocument. Only the operation name
         /// sent to the server differs.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadNextDocumentReturn")]
         public string loadNextDocument(bool hierarchy, bool highlight, bool sharedobj) {
             // The wire parameter order is hierarchy, highlight, sharedobj, as listed in the array.
@@ -115,7 +115,7 @@ namespace TitulusHelper.WebReference {
         /// The attributes follow the same rules as the other load calls. The return element name is
         /// specific to this operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadLastDocumentReturn")]
         public string loadLastDocument(bool hierarchy, bool highlight, bool sharedobj) {
             object[] results = this.Invoke("loadLastDocument", new object[] {
@@ -129,7 +129,7 @@ namespace TitulusHelper.WebReference {
         /// The wire operation is named loadPrevDocument, with "Prev" abbreviated. The name string
         /// passed to Invoke must use that same short spelling.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadPrevDocumentReturn")]
         public string loadPrevDocument(bool hierarchy, bool highlight, bool sharedobj) {
             object[] results = this.Invoke("loadPrevDocument", new object[] {
@@ -145,7 +145,7 @@ namespace TitulusHelper.WebReference {
         /// put it first. Keep that difference in mind when copying argument lists between the two
         /// groups.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadParentDocumentReturn")]
         public string loadParentDocument(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
             // The array order idIUnit, outofset, highlight, hierarchy must stay exactly as in the
@@ -163,7 +163,7 @@ namespace TitulusHelper.WebReference {
         /// The same four-argument layout as loadParentDocument is used, and it carries the same
         /// ordering risk.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadChildDocumentReturn")]
         public string loadChildDocument(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
             object[] results = this.Invoke("loadChildDocument", new object[] {
@@ -178,7 +178,7 @@ namespace TitulusHelper.WebReference {
         /// The wire name is loadPrevSiblingDocument, again with "Prev" abbreviated. Its arguments
         /// match the other sibling call.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadPrevSiblingDocumentReturn")]
         public string loadPrevSiblingDocument(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
             object[] results = this.Invoke("loadPrevSiblingDocument", new object[] {
@@ -192,7 +192,7 @@ namespace TitulusHelper.WebReference {
         /// <summary>
         /// The four-argument layout is shared with the parent, child and previous-sibling calls.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("loadNextSiblingDocumentReturn")]
         public string loadNextSiblingDocument(int idIUnit, bool outofset, bool highlight, bool hierarchy) {
             object[] results = this.Invoke("loadNextSiblingDocument", new object[] {
@@ -208,7 +208,7 @@ namespace TitulusHelper.WebReference {
         /// parsing or validation happens here, so any checking of its content is left to the
         /// server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("saveDocumentReturn")]
         public string saveDocument(string document, bool sendEMail) {
             // The order is document then sendEMail. Both are positional, like every other call.
@@ -235,7 +235,7 @@ namespace TitulusHelper.WebReference {
         /// Unlike saveDocument, this call takes the unit id after the document string. Both values
         /// are positional.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("saveModifiedDocumentReturn")]
         public string saveModifiedDocument(string document, int idIUnit) {
             object[] results = this.Invoke("saveModifiedDocument", new object[] {
@@ -249,7 +249,7 @@ namespace TitulusHelper.WebReference {
         /// so a missing or null return value throws NullReferenceException instead of yielding
         /// false.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("deleteDocumentReturn")]
         public bool deleteDocument(int idIUnit) {
             object[] results = this.Invoke("deleteDocument", new object[] {
@@ -275,7 +275,7 @@ namespace TitulusHelper.WebReference {
         /// The whole string array is sent as one SOAP array parameter. A null array is passed
         /// through as null, and an empty array is sent as an empty one.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("uploadAttachmentReturn")]
         public string uploadAttachment(string[] fileName) {
             // fileName is wrapped in a new object array, so it travels as a single argument and is
@@ -290,7 +290,7 @@ namespace TitulusHelper.WebReference {
         /// their lengths match or that their entries line up, so pairing them correctly is up to
         /// the caller.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("checkInContentFilesReturn")]
         public string checkInContentFiles(int idIUnit, string[] fileName, string[] fileId, bool pdfConversion, bool sendEMail) {
             // The order is idIUnit, fileName, fileId, pdfConversion, sendEMail. The two string
@@ -325,7 +325,7 @@ namespace TitulusHelper.WebReference {
         /// same type and sit next to each other, so their order in the array below must match the
         /// signature exactly.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("checkInExistingContentFilesReturn")]
         public string checkInExistingContentFiles(int idIUnit, string[] fileIdResume, string[] fileName, string[] fileIdUpdate, bool pdfConversion, bool sendEMail) {
             // The order is idIUnit, fileIdResume, fileName, fileIdUpdate, pdfConversion,
@@ -344,7 +344,7 @@ namespace TitulusHelper.WebReference {
         /// The @ prefix allows the C# keyword to be used as a parameter name. The identifier itself
         /// is lock, and that is the name used for this argument.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("checkOutContentFileReturn")]
         public string checkOutContentFile(int idIUnit, string fileId, bool @lock, bool dime) {
             // The order is idIUnit, fileId, @lock, dime. The two bools can be swapped without any
@@ -376,7 +376,7 @@ namespace TitulusHelper.WebReference {
         /// Takes the same unit id and file id pair as checkOutContentFile, but without the two
         /// flags.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("unlockContentFileReturn")]
         public string unlockContentFile(int idIUnit, string fileId) {
             object[] results = this.Invoke("unlockContentFile", new object[] {
@@ -388,7 +388,7 @@ namespace TitulusHelper.WebReference {
         /// <summary>
         /// Only the unit id is sent. The reply string is returned as it arrives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://203.0.113.10/titulus_ws/services/Titulus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("validateContentFileReturn")]
         public string validateContentFile(int idIUnit) {
             object[] results = this.Invoke("validateContentFile", new object[] {

@@ -29,6 +29,16 @@ namespace TitulusHelper.Properties {
         /// is cast back because Synchronized returns the base type.
         /// </summary>
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8080/titulus_ws/services/Titulus")]
+        public string TitulusHelper_WebReference_TitulusService {
+            get {
+                return ((string)(this["TitulusHelper_WebReference_TitulusService"]));
+            }
+        }
     }
 }
 
