@@ -21,8 +21,12 @@ namespace TitulusServer {
         
         private readonly HttpListener listener = new HttpListener();
         
-        public TitulusServer(int port) {
+        private readonly string[] withoutOperations;
+        
+        // withoutOperations models an older release of the service that lacks those operations.
+        public TitulusServer(int port, params string[] withoutOperations) {
             this.listener.Prefixes.Add("http://127.0.0.1:" + port + Path + "/");
+            this.withoutOperations = withoutOperations;
         }
         
         public static void Main(string[] args) {
@@ -57,7 +61,7 @@ namespace TitulusServer {
             int status = 200;
             string answer;
             try {
-                answer = Answer(body);
+                answer = Answer(body, this.withoutOperations);
             }
             catch (Exception e) {
                 status = 500;
@@ -72,7 +76,7 @@ namespace TitulusServer {
         }
         
         // Reads the operation element of the SOAP body and builds its rpc/encoded response.
-        public static string Answer(string request) {
+        public static string Answer(string request, string[] withoutOperations) {
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(request);
             XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
@@ -94,7 +98,7 @@ namespace TitulusServer {
             }
             string op = call.LocalName;
             MethodInfo method = typeof(TitulusHelper.Titulus.Titulus).GetMethod(op);
-            if (method == null) {
+            if (method == null || System.Array.IndexOf(withoutOperations, op) >= 0) {
                 throw new ArgumentException("Unknown operation: " + op);
             }
             Type returnType = method.ReturnType.GetField(op + "Return").FieldType;
@@ -107,11 +111,21 @@ namespace TitulusServer {
                     if (parameter == null) {
                         continue;
                     }
-                    string value = Resolve(parameter, body).InnerText;
+                    XmlElement value = Resolve(parameter, body);
                     if (first == null) {
-                        first = value;
+                        first = value.InnerText;
                     }
-                    writer.WriteElementString(parameter.LocalName, value);
+                    writer.WriteStartElement(parameter.LocalName);
+                    if (value.SelectSingleNode("*") == null) {
+                        writer.WriteString(value.InnerText);
+                    }
+                    else {
+                        // An array: each of its items in turn.
+                        foreach (XmlNode item in value.SelectNodes("*")) {
+                            writer.WriteElementString("item", Resolve((XmlElement)item, body).InnerText);
+                        }
+                    }
+                    writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
             }
