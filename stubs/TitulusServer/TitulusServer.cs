@@ -65,7 +65,7 @@ namespace TitulusServer {
             }
             catch (Exception e) {
                 status = 500;
-                answer = Envelope("<soapenv:Fault><faultcode>soapenv:Server</faultcode><faultstring>" + Escape(e.Message) + "</faultstring></soapenv:Fault>");
+                answer = Envelope("<soapenv:Fault><faultcode>soapenv:Server</faultcode><faultstring>" + Escape(e.Message) + "</faultstring><detail /></soapenv:Fault>");
             }
             byte[] bytes = Encoding.UTF8.GetBytes(answer);
             context.Response.StatusCode = status;
