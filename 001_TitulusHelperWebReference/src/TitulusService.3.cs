@@ -1,12 +1,3 @@
-/*
- * Adds completion events and the init and executeQuery operations to the SOAP client proxy. Each
- * event keeps its subscribers in its own two-letter delegate field, which is updated by a
- * lock-free compare-and-swap loop so that concurrent subscribe and unsubscribe calls never
- * overwrite each other. init and executeQuery pass their arguments by position to the base class
- * Invoke, block until the reply arrives, and return the first result as a string. initAsync
- * instead starts the call through InvokeAsync with one cached callback, OninitOperationCompleted.
- * That callback wraps the outcome in initCompletedEventArgs and hands it to the handlers of initCompleted.
- */
 using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;

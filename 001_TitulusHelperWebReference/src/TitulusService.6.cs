@@ -1,6 +1,7 @@
 /*
  * Exposes each operation of a remote SOAP service as a method on a client class, so callers pass
- * ordinary values and get back a string, or a bool for assignFolderRPA, without building XML.
+ * ordinary values and get back a string, or a bool for assignFolderRPA and the delete, unlock and
+ * startWorkflow operations, without building XML.
  * Every operation comes in three forms. The blocking form calls Invoke and reads the first element
  * of the reply array. A short Async overload forwards with a null userState. The full Async
  * overload creates its SendOrPostCallback field on first use and hands the call to InvokeAsync.
