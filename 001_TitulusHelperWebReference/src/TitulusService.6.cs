@@ -43,7 +43,7 @@ namespace TitulusHelper.WebReference {
         /// <remarks/>
         public void grantRightAsync(int idIUnit, string rightType, string userName, string officeName, string centerCode, bool sendEMail) {
             // A null userState makes every null-state call on this client share one key. Starting
-            // a second such call before the first finishes throws. To overlap calls, or to cancel
+            // a second such call before the first finishes fails. To overlap calls, or to cancel
             // one of them with CancelAsync, pass a distinct state for each call.
             this.grantRightAsync(idIUnit, rightType, userName, officeName, centerCode, sendEMail, null);
         }
@@ -59,7 +59,7 @@ namespace TitulusHelper.WebReference {
             // InvokeAsync returns at once. It captures the caller's synchronization context, so on
             // a UI thread the completion callback is posted back to that thread. A non-null
             // userState must differ from that of every other call still outstanding on this
-            // client, or InvokeAsync throws an ArgumentException.
+            // client, or the call ends with an ArgumentException in the completed event's Error.
             this.InvokeAsync("grantRight", new object[] {
                         idIUnit,
                         rightType,
@@ -107,7 +107,7 @@ namespace TitulusHelper.WebReference {
         /// <remarks/>
         public void denyRightAsync(int idIUnit, string rightType, string userCode, string officeCode) {
             // Forwards to the full overload below with a null userState, which makes this call
-            // uncancellable by key but lets several run concurrently.
+            // uncancellable by key and lets only one such call run at a time.
             this.denyRightAsync(idIUnit, rightType, userCode, officeCode, null);
         }
         
@@ -587,7 +587,7 @@ namespace TitulusHelper.WebReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ws.titulus.kion.it", ResponseNamespace="http://192.168.249.205/titulus_ws/services/Titulus")]
         [return: System.Xml.Serialization.SoapElementAttribute("assignFolderRPAReturn")]
         public bool assignFolderRPA(string folderCode, string userName, string officeName, string centerCode, bool sendEMail) {
-            // This is the only operation in this client whose reply is a bool. The five values
+            // Its reply is a bool, not a string. The five values
             // follow the declared order, with folderCode first and sendEMail last.
             object[] results = this.Invoke("assignFolderRPA", new object[] {
                         folderCode,

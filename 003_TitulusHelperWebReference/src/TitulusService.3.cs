@@ -440,7 +440,7 @@ namespace TitulusHelper.WebReference {
         }
         
         /// <summary>
-        /// Runs when the asynchronous init completes. It raises the event stored in a only if a
+        /// Runs when the asynchronous init completes. It raises initCompleted only if a
         /// handler is attached at that point. With no handler, the result, any error and the cancel
         /// flag are all dropped.
         /// </summary>
