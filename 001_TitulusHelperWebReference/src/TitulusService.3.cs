@@ -7,359 +7,370 @@ using Microsoft.Web.Services2;
 namespace TitulusHelper.WebReference {
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
-        private newSubFolderCompletedEventHandler ba;
+        private newSubFolderCompletedEventHandler newSubFolderCompletedHandlers;
         
         /// <remarks/>
         public event newSubFolderCompletedEventHandler newSubFolderCompleted {
-            // Subscribes into ba, combining onto a fresh snapshot on each pass, so a concurrent
-            // add is never overwritten.
+            // Subscribes into newSubFolderCompletedHandlers, combining onto a fresh snapshot on
+            // each pass, so a concurrent add is never overwritten.
             add {
-                newSubFolderCompletedEventHandler handler = ba;
+                newSubFolderCompletedEventHandler handler = newSubFolderCompletedHandlers;
                 newSubFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     newSubFolderCompletedEventHandler next = (newSubFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ba, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref newSubFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Unsubscribes from ba. When the removed handler was the last one, ba becomes null.
+            // Unsubscribes from newSubFolderCompletedHandlers. When the removed handler was the
+            // last one, newSubFolderCompletedHandlers becomes null.
             remove {
-                newSubFolderCompletedEventHandler handler = ba;
+                newSubFolderCompletedEventHandler handler = newSubFolderCompletedHandlers;
                 newSubFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     newSubFolderCompletedEventHandler next = (newSubFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ba, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref newSubFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private assignFolderRPACompletedEventHandler bb;
+        private assignFolderRPACompletedEventHandler assignFolderRPACompletedHandlers;
         
         /// <remarks/>
         public event assignFolderRPACompletedEventHandler assignFolderRPACompleted {
-            // Adds to bb. Combining two handlers of one type yields that same type, so the cast
-            // back succeeds.
+            // Adds to assignFolderRPACompletedHandlers. Combining two handlers of one type yields
+            // that same type, so the cast back succeeds.
             add {
-                assignFolderRPACompletedEventHandler handler = bb;
+                assignFolderRPACompletedEventHandler handler = assignFolderRPACompletedHandlers;
                 assignFolderRPACompletedEventHandler prev;
                 do {
                     prev = handler;
                     assignFolderRPACompletedEventHandler next = (assignFolderRPACompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bb, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref assignFolderRPACompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bb. Remove matches on target and method, so a fresh delegate for the
-            // same method on the same object unsubscribes the earlier one.
+            // Removes from assignFolderRPACompletedHandlers. Remove matches on target and method,
+            // so a fresh delegate for the same method on the same object unsubscribes the earlier
+            // one.
             remove {
-                assignFolderRPACompletedEventHandler handler = bb;
+                assignFolderRPACompletedEventHandler handler = assignFolderRPACompletedHandlers;
                 assignFolderRPACompletedEventHandler prev;
                 do {
                     prev = handler;
                     assignFolderRPACompletedEventHandler next = (assignFolderRPACompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bb, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref assignFolderRPACompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private addInFolderCompletedEventHandler bc;
+        private addInFolderCompletedEventHandler addInFolderCompletedHandlers;
         
         /// <remarks/>
         public event addInFolderCompletedEventHandler addInFolderCompleted {
-            // Adds to bc. Usually one pass suffices; extra passes happen only while other threads
-            // are changing bc at the same moment.
+            // Adds to addInFolderCompletedHandlers. Usually one pass suffices; extra passes happen
+            // only while other threads are changing addInFolderCompletedHandlers at the same
+            // moment.
             add {
-                addInFolderCompletedEventHandler handler = bc;
+                addInFolderCompletedEventHandler handler = addInFolderCompletedHandlers;
                 addInFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     addInFolderCompletedEventHandler next = (addInFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bc, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref addInFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bc. A stale first read of bc costs at most an extra pass, because
-            // CompareExchange detects the mismatch.
+            // Removes from addInFolderCompletedHandlers. A stale first read of
+            // addInFolderCompletedHandlers costs at most an extra pass, because CompareExchange
+            // detects the mismatch.
             remove {
-                addInFolderCompletedEventHandler handler = bc;
+                addInFolderCompletedEventHandler handler = addInFolderCompletedHandlers;
                 addInFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     addInFolderCompletedEventHandler next = (addInFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bc, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref addInFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private removeFromFolderCompletedEventHandler bd;
+        private removeFromFolderCompletedEventHandler removeFromFolderCompletedHandlers;
         
         /// <remarks/>
         public event removeFromFolderCompletedEventHandler removeFromFolderCompleted {
-            // Adds to bd with the compare-and-swap loop. No lock object is needed, because the
-            // field itself is the unit that is swapped.
+            // Adds to removeFromFolderCompletedHandlers with the compare-and-swap loop. No lock
+            // object is needed, because the field itself is the unit that is swapped.
             add {
-                removeFromFolderCompletedEventHandler handler = bd;
+                removeFromFolderCompletedEventHandler handler = removeFromFolderCompletedHandlers;
                 removeFromFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     removeFromFolderCompletedEventHandler next = (removeFromFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bd, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref removeFromFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bd. If a handler list such as h1+h2+h1 holds value twice, Remove takes
-            // the later h1 and leaves h1+h2.
+            // Removes from removeFromFolderCompletedHandlers. If a handler list such as h1+h2+h1
+            // holds value twice, Remove takes the later h1 and leaves h1+h2.
             remove {
-                removeFromFolderCompletedEventHandler handler = bd;
+                removeFromFolderCompletedEventHandler handler = removeFromFolderCompletedHandlers;
                 removeFromFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     removeFromFolderCompletedEventHandler next = (removeFromFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bd, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref removeFromFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private addLinkToFolderCompletedEventHandler be;
+        private addLinkToFolderCompletedEventHandler addLinkToFolderCompletedHandlers;
         
         /// <remarks/>
         public event addLinkToFolderCompletedEventHandler addLinkToFolderCompleted {
-            // Adds to be. Each successful pass replaces be with a new delegate object instead of
-            // changing the old one.
+            // Adds to addLinkToFolderCompletedHandlers. Each successful pass replaces
+            // addLinkToFolderCompletedHandlers with a new delegate object instead of changing the
+            // old one.
             add {
-                addLinkToFolderCompletedEventHandler handler = be;
+                addLinkToFolderCompletedEventHandler handler = addLinkToFolderCompletedHandlers;
                 addLinkToFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     addLinkToFolderCompletedEventHandler next = (addLinkToFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref be, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref addLinkToFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from be. A thread that already read the old be keeps a consistent list that
-            // still includes the removed handler.
+            // Removes from addLinkToFolderCompletedHandlers. A thread that already read the old
+            // addLinkToFolderCompletedHandlers keeps a consistent list that still includes the
+            // removed handler.
             remove {
-                addLinkToFolderCompletedEventHandler handler = be;
+                addLinkToFolderCompletedEventHandler handler = addLinkToFolderCompletedHandlers;
                 addLinkToFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     addLinkToFolderCompletedEventHandler next = (addLinkToFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref be, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref addLinkToFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private getFolderContentCompletedEventHandler bg;
+        private getFolderContentCompletedEventHandler getFolderContentCompletedHandlers;
         
         /// <remarks/>
         public event getFolderContentCompletedEventHandler getFolderContentCompleted {
-            // Adds to bg. Concurrent adds from several threads all end up in the list, in the
-            // order their exchanges succeeded.
+            // Adds to getFolderContentCompletedHandlers. Concurrent adds from several threads all
+            // end up in the list, in the order their exchanges succeeded.
             add {
-                getFolderContentCompletedEventHandler handler = bg;
+                getFolderContentCompletedEventHandler handler = getFolderContentCompletedHandlers;
                 getFolderContentCompletedEventHandler prev;
                 do {
                     prev = handler;
                     getFolderContentCompletedEventHandler next = (getFolderContentCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bg, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFolderContentCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bg. An unknown handler leaves bg untouched, with no exception.
+            // Removes from getFolderContentCompletedHandlers. An unknown handler leaves
+            // getFolderContentCompletedHandlers untouched, with no exception.
             remove {
-                getFolderContentCompletedEventHandler handler = bg;
+                getFolderContentCompletedEventHandler handler = getFolderContentCompletedHandlers;
                 getFolderContentCompletedEventHandler prev;
                 do {
                     prev = handler;
                     getFolderContentCompletedEventHandler next = (getFolderContentCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bg, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFolderContentCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private closeFolderCompletedEventHandler bi;
+        private closeFolderCompletedEventHandler closeFolderCompletedHandlers;
         
         /// <remarks/>
         public event closeFolderCompletedEventHandler closeFolderCompleted {
-            // Adds to bi, retrying with the value CompareExchange returned whenever another thread
-            // changed bi first.
+            // Adds to closeFolderCompletedHandlers, retrying with the value CompareExchange
+            // returned whenever another thread changed closeFolderCompletedHandlers first.
             add {
-                closeFolderCompletedEventHandler handler = bi;
+                closeFolderCompletedEventHandler handler = closeFolderCompletedHandlers;
                 closeFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     closeFolderCompletedEventHandler next = (closeFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bi, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref closeFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bi. Remove matches the last occurrence, so a handler added twice needs
-            // two removals to be gone.
+            // Removes from closeFolderCompletedHandlers. Remove matches the last occurrence, so a
+            // handler added twice needs two removals to be gone.
             remove {
-                closeFolderCompletedEventHandler handler = bi;
+                closeFolderCompletedEventHandler handler = closeFolderCompletedHandlers;
                 closeFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     closeFolderCompletedEventHandler next = (closeFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bi, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref closeFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private openFolderCompletedEventHandler bj;
+        private openFolderCompletedEventHandler openFolderCompletedHandlers;
         
         /// <remarks/>
         public event openFolderCompletedEventHandler openFolderCompleted {
-            // Adds to bj. Combine never changes the list it was given, so prev stays valid for the
-            // comparison.
+            // Adds to openFolderCompletedHandlers. Combine never changes the list it was given, so
+            // prev stays valid for the comparison.
             add {
-                openFolderCompletedEventHandler handler = bj;
+                openFolderCompletedEventHandler handler = openFolderCompletedHandlers;
                 openFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     openFolderCompletedEventHandler next = (openFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bj, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref openFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bj. A null bj stays null, and the loop exits after one pass.
+            // Removes from openFolderCompletedHandlers. A null openFolderCompletedHandlers stays
+            // null, and the loop exits after one pass.
             remove {
-                openFolderCompletedEventHandler handler = bj;
+                openFolderCompletedEventHandler handler = openFolderCompletedHandlers;
                 openFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     openFolderCompletedEventHandler next = (openFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bj, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref openFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private deleteFolderCompletedEventHandler bk;
+        private deleteFolderCompletedEventHandler deleteFolderCompletedHandlers;
         
         /// <remarks/>
         public event deleteFolderCompletedEventHandler deleteFolderCompleted {
-            // Adds to bk. The first subscriber turns bk from null into a single-handler delegate.
+            // Adds to deleteFolderCompletedHandlers. The first subscriber turns
+            // deleteFolderCompletedHandlers from null into a single-handler delegate.
             add {
-                deleteFolderCompletedEventHandler handler = bk;
+                deleteFolderCompletedEventHandler handler = deleteFolderCompletedHandlers;
                 deleteFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     deleteFolderCompletedEventHandler next = (deleteFolderCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bk, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref deleteFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bk. Concurrent removals of different handlers both take effect, because
-            // each retries on the other's result.
+            // Removes from deleteFolderCompletedHandlers. Concurrent removals of different handlers
+            // both take effect, because each retries on the other's result.
             remove {
-                deleteFolderCompletedEventHandler handler = bk;
+                deleteFolderCompletedEventHandler handler = deleteFolderCompletedHandlers;
                 deleteFolderCompletedEventHandler prev;
                 do {
                     prev = handler;
                     deleteFolderCompletedEventHandler next = (deleteFolderCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bk, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref deleteFolderCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private startWorkflowCompletedEventHandler bl;
+        private startWorkflowCompletedEventHandler startWorkflowCompletedHandlers;
         
         /// <remarks/>
         public event startWorkflowCompletedEventHandler startWorkflowCompleted {
-            // Adds to bl with the same compare-and-swap retry.
+            // Adds to startWorkflowCompletedHandlers with the same compare-and-swap retry.
             add {
-                startWorkflowCompletedEventHandler handler = bl;
+                startWorkflowCompletedEventHandler handler = startWorkflowCompletedHandlers;
                 startWorkflowCompletedEventHandler prev;
                 do {
                     prev = handler;
                     startWorkflowCompletedEventHandler next = (startWorkflowCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bl, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref startWorkflowCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bl. The cast back holds because Remove on handlers of one type returns
-            // that type or null.
+            // Removes from startWorkflowCompletedHandlers. The cast back holds because Remove on
+            // handlers of one type returns that type or null.
             remove {
-                startWorkflowCompletedEventHandler handler = bl;
+                startWorkflowCompletedEventHandler handler = startWorkflowCompletedHandlers;
                 startWorkflowCompletedEventHandler prev;
                 do {
                     prev = handler;
                     startWorkflowCompletedEventHandler next = (startWorkflowCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bl, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref startWorkflowCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private continueWorkflowCompletedEventHandler bo;
+        private continueWorkflowCompletedEventHandler continueWorkflowCompletedHandlers;
         
         /// <remarks/>
         public event continueWorkflowCompletedEventHandler continueWorkflowCompleted {
-            // Adds to bo. A lost race simply repeats the combine on the newer list.
+            // Adds to continueWorkflowCompletedHandlers. A lost race simply repeats the combine on
+            // the newer list.
             add {
-                continueWorkflowCompletedEventHandler handler = bo;
+                continueWorkflowCompletedEventHandler handler = continueWorkflowCompletedHandlers;
                 continueWorkflowCompletedEventHandler prev;
                 do {
                     prev = handler;
                     continueWorkflowCompletedEventHandler next = (continueWorkflowCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bo, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref continueWorkflowCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bo. Remove compares target and method, not reference identity of the
-            // delegate passed in.
+            // Removes from continueWorkflowCompletedHandlers. Remove compares target and method,
+            // not reference identity of the delegate passed in.
             remove {
-                continueWorkflowCompletedEventHandler handler = bo;
+                continueWorkflowCompletedEventHandler handler = continueWorkflowCompletedHandlers;
                 continueWorkflowCompletedEventHandler prev;
                 do {
                     prev = handler;
                     continueWorkflowCompletedEventHandler next = (continueWorkflowCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bo, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref continueWorkflowCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private newIndexTitleCompletedEventHandler bp;
+        private newIndexTitleCompletedEventHandler newIndexTitleCompletedHandlers;
         
         /// <remarks/>
         public event newIndexTitleCompletedEventHandler newIndexTitleCompleted {
-            // Adds to bp. A null value is a no-op that ends after one exchange.
+            // Adds to newIndexTitleCompletedHandlers. A null value is a no-op that ends after one
+            // exchange.
             add {
-                newIndexTitleCompletedEventHandler handler = bp;
+                newIndexTitleCompletedEventHandler handler = newIndexTitleCompletedHandlers;
                 newIndexTitleCompletedEventHandler prev;
                 do {
                     prev = handler;
                     newIndexTitleCompletedEventHandler next = (newIndexTitleCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bp, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref newIndexTitleCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bp, retrying until no other thread has changed bp between the read and
-            // the exchange.
+            // Removes from newIndexTitleCompletedHandlers, retrying until no other thread has
+            // changed newIndexTitleCompletedHandlers between the read and the exchange.
             remove {
-                newIndexTitleCompletedEventHandler handler = bp;
+                newIndexTitleCompletedEventHandler handler = newIndexTitleCompletedHandlers;
                 newIndexTitleCompletedEventHandler prev;
                 do {
                     prev = handler;
                     newIndexTitleCompletedEventHandler next = (newIndexTitleCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bp, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref newIndexTitleCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }
 
-        private modifyIndexTitleCompletedEventHandler bq;
+        private modifyIndexTitleCompletedEventHandler modifyIndexTitleCompletedHandlers;
         
         /// <remarks/>
         public event modifyIndexTitleCompletedEventHandler modifyIndexTitleCompleted {
-            // Adds to bq. Each pass builds a new list from the latest snapshot, so earlier
-            // handlers are kept.
+            // Adds to modifyIndexTitleCompletedHandlers. Each pass builds a new list from the
+            // latest snapshot, so earlier handlers are kept.
             add {
-                modifyIndexTitleCompletedEventHandler handler = bq;
+                modifyIndexTitleCompletedEventHandler handler = modifyIndexTitleCompletedHandlers;
                 modifyIndexTitleCompletedEventHandler prev;
                 do {
                     prev = handler;
                     modifyIndexTitleCompletedEventHandler next = (modifyIndexTitleCompletedEventHandler)System.Delegate.Combine(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bq, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref modifyIndexTitleCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
-            // Removes from bq. Only the last matching entry goes, and any other copies stay
-            // subscribed.
+            // Removes from modifyIndexTitleCompletedHandlers. Only the last matching entry goes,
+            // and any other copies stay subscribed.
             remove {
-                modifyIndexTitleCompletedEventHandler handler = bq;
+                modifyIndexTitleCompletedEventHandler handler = modifyIndexTitleCompletedHandlers;
                 modifyIndexTitleCompletedEventHandler prev;
                 do {
                     prev = handler;
                     modifyIndexTitleCompletedEventHandler next = (modifyIndexTitleCompletedEventHandler)System.Delegate.Remove(prev, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref bq, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref modifyIndexTitleCompletedHandlers, next, prev);
                 } while ((object)handler != prev);
             }
         }

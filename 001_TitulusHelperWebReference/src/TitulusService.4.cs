@@ -610,9 +610,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnlastTitlePageOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.lastTitlePageCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new lastTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lastTitlePageCompletedHandlers(this, new lastTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,9 +642,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncurrentTitlePageOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.currentTitlePageCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new currentTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.currentTitlePageCompletedHandlers(this, new currentTitlePageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -31,9 +31,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadNextDocumentOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.loadNextDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new loadNextDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadNextDocumentCompletedHandlers(this, new loadNextDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadLastDocumentOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.loadLastDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new loadLastDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadLastDocumentCompletedHandlers(this, new loadLastDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,9 +77,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadPrevDocumentOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.loadPrevDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new loadPrevDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadPrevDocumentCompletedHandlers(this, new loadPrevDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +101,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadParentDocumentOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.loadParentDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new loadParentDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadParentDocumentCompletedHandlers(this, new loadParentDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadChildDocumentOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.loadChildDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new loadChildDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadChildDocumentCompletedHandlers(this, new loadChildDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadPrevSiblingDocumentOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.loadPrevSiblingDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new loadPrevSiblingDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadPrevSiblingDocumentCompletedHandlers(this, new loadPrevSiblingDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnloadNextSiblingDocumentOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.loadNextSiblingDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new loadNextSiblingDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadNextSiblingDocumentCompletedHandlers(this, new loadNextSiblingDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnsaveDocumentOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.saveDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new saveDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveDocumentCompletedHandlers(this, new saveDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnsaveModifiedDocumentOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.saveModifiedDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new saveModifiedDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveModifiedDocumentCompletedHandlers(this, new saveModifiedDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OndeleteDocumentOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.deleteDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new deleteDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDocumentCompletedHandlers(this, new deleteDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnuploadAttachmentOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.uploadAttachmentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new uploadAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadAttachmentCompletedHandlers(this, new uploadAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncheckInContentFilesOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.checkInContentFilesCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new checkInContentFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkInContentFilesCompletedHandlers(this, new checkInContentFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncheckInExistingContentFilesOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.checkInExistingContentFilesCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new checkInExistingContentFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkInExistingContentFilesCompletedHandlers(this, new checkInExistingContentFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncheckOutContentFileOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.checkOutContentFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new checkOutContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkOutContentFileCompletedHandlers(this, new checkOutContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnunlockContentFileOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.unlockContentFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new unlockContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unlockContentFileCompletedHandlers(this, new unlockContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -333,9 +333,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnvalidateContentFileOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.validateContentFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new validateContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.validateContentFileCompletedHandlers(this, new validateContentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

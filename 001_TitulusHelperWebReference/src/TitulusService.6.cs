@@ -75,14 +75,14 @@ namespace TitulusHelper.WebReference {
         /// error, is discarded.
         /// </summary>
         private void OngrantRightOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.grantRightCompletedHandlers != null)) {
                 // This callback is only handed to InvokeAsync, which posts an
                 // InvokeCompletedEventArgs, so the cast matches what is received.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // In the async form, a fault or network error is not thrown. It arrives in the
                 // Error property of the args, next to Cancelled and the caller's UserState.
                 // Handlers should check Error and Cancelled before using the result.
-                this.ao(this, new grantRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.grantRightCompletedHandlers(this, new grantRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -133,11 +133,11 @@ namespace TitulusHelper.WebReference {
         /// started, and it does nothing if denyRightCompleted has no subscriber.
         /// </summary>
         private void OndenyRightOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.denyRightCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the raw results array, error, cancelled flag and user state into
                 // denyRightCompletedEventArgs and raises the event with this client as the sender.
-                this.ap(this, new denyRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.denyRightCompletedHandlers(this, new denyRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,11 +180,11 @@ namespace TitulusHelper.WebReference {
         /// without subscribing never sees the result or an error.
         /// </summary>
         private void OnpostItOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.postItCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UserState is returned exactly as passed to postItAsync, so a caller can use it
                 // to tell concurrent postIt calls apart in one shared handler.
-                this.aq(this, new postItCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.postItCompletedHandlers(this, new postItCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,11 +227,11 @@ namespace TitulusHelper.WebReference {
         /// Called on completion. It is a no-op when cancelDocumentCompleted is unset.
         /// </summary>
         private void OncancelDocumentOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.cancelDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any SoapException from the service is placed in Error here instead of being
                 // thrown, so a cancelDocument failure is visible only to a handler that reads it.
-                this.ar(this, new cancelDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelDocumentCompletedHandlers(this, new cancelDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,11 +273,11 @@ namespace TitulusHelper.WebReference {
         /// subscriber.
         /// </summary>
         private void OnapplyRegistrationToDraftOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.applyRegistrationToDraftCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Repackages the outcome as applyRegistrationToDraftCompletedEventArgs for the
                 // event's handlers.
-                this.at(this, new applyRegistrationToDraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.applyRegistrationToDraftCompletedHandlers(this, new applyRegistrationToDraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,10 +318,10 @@ namespace TitulusHelper.WebReference {
         /// outcome is dropped.
         /// </summary>
         private void OnapplyRegistrationToDraftWithNRecOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.applyRegistrationToDraftWithNRecCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The wrapped args carry Results, Error, Cancelled and UserState unchanged.
-                this.au(this, new applyRegistrationToDraftWithNRecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.applyRegistrationToDraftWithNRecCompletedHandlers(this, new applyRegistrationToDraftWithNRecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,10 +359,10 @@ namespace TitulusHelper.WebReference {
         /// Completion path for applyRegistrationMarkAsync. It does nothing without a subscriber.
         /// </summary>
         private void OnapplyRegistrationMarkOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.applyRegistrationMarkCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises applyRegistrationMarkCompleted with the repackaged outcome.
-                this.av(this, new applyRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.applyRegistrationMarkCompletedHandlers(this, new applyRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,11 +403,11 @@ namespace TitulusHelper.WebReference {
         /// Runs when getRegistrationMarkAsync finishes. It does nothing if no handler is attached.
         /// </summary>
         private void OngetRegistrationMarkOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getRegistrationMarkCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome into getRegistrationMarkCompletedEventArgs and raises the
                 // event.
-                this.aw(this, new getRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRegistrationMarkCompletedHandlers(this, new getRegistrationMarkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,11 +444,11 @@ namespace TitulusHelper.WebReference {
         /// Raises getDesktopCompleted if it has a subscriber.
         /// </summary>
         private void OngetDesktopOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.getDesktopCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled must be checked by the handler, because a failed getDesktop
                 // call does not throw here.
-                this.ax(this, new getDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDesktopCompletedHandlers(this, new getDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,10 +487,10 @@ namespace TitulusHelper.WebReference {
         /// Completion path. It does nothing without a subscriber.
         /// </summary>
         private void OngetCustomDesktopOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.getCustomDesktopCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises getCustomDesktopCompleted with the wrapped outcome.
-                this.ay(this, new getCustomDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomDesktopCompletedHandlers(this, new getCustomDesktopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,10 +527,10 @@ namespace TitulusHelper.WebReference {
         /// Raises newFolderCompleted if handled.
         /// </summary>
         private void OnnewFolderOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.newFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Repackages the outcome into newFolderCompletedEventArgs.
-                this.az(this, new newFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newFolderCompletedHandlers(this, new newFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,10 +576,10 @@ namespace TitulusHelper.WebReference {
         /// Runs on completion. It does nothing without a subscriber.
         /// </summary>
         private void OnnewSubFolderOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.newSubFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises newSubFolderCompleted with the wrapped outcome.
-                this.ba(this, new newSubFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newSubFolderCompletedHandlers(this, new newSubFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,11 +625,11 @@ namespace TitulusHelper.WebReference {
         /// Completion path for assignFolderRPAAsync.
         /// </summary>
         private void OnassignFolderRPAOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.assignFolderRPACompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results still arrives as an object array here, and the boolean is read from it
                 // by the typed args class.
-                this.bb(this, new assignFolderRPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.assignFolderRPACompletedHandlers(this, new assignFolderRPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -665,10 +665,10 @@ namespace TitulusHelper.WebReference {
         /// Raises addInFolderCompleted if handled.
         /// </summary>
         private void OnaddInFolderOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.addInFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome for the handler.
-                this.bc(this, new addInFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addInFolderCompletedHandlers(this, new addInFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -706,10 +706,10 @@ namespace TitulusHelper.WebReference {
         /// Completion path. It does nothing without a subscriber.
         /// </summary>
         private void OnremoveFromFolderOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.removeFromFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises removeFromFolderCompleted.
-                this.bd(this, new removeFromFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeFromFolderCompletedHandlers(this, new removeFromFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -745,10 +745,10 @@ namespace TitulusHelper.WebReference {
         /// Raises addLinkToFolderCompleted if handled.
         /// </summary>
         private void OnaddLinkToFolderOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.addLinkToFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome for the handler.
-                this.be(this, new addLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addLinkToFolderCompletedHandlers(this, new addLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -784,10 +784,10 @@ namespace TitulusHelper.WebReference {
         /// Completion path. It does nothing without a subscriber.
         /// </summary>
         private void OndeleteLinkToFolderOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.deleteLinkToFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises deleteLinkToFolderCompleted.
-                this.bf(this, new deleteLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteLinkToFolderCompletedHandlers(this, new deleteLinkToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -829,10 +829,10 @@ namespace TitulusHelper.WebReference {
         /// Raises getFolderContentCompleted if handled.
         /// </summary>
         private void OngetFolderContentOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.getFolderContentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome for the handler.
-                this.bg(this, new getFolderContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderContentCompletedHandlers(this, new getFolderContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -871,11 +871,11 @@ namespace TitulusHelper.WebReference {
         /// Completion path for the last operation. It does nothing without a subscriber.
         /// </summary>
         private void OngetFolderHierarchyOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.getFolderHierarchyCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises getFolderHierarchyCompleted with the repackaged Results, Error, Cancelled
                 // and UserState.
-                this.bh(this, new getFolderHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderHierarchyCompletedHandlers(this, new getFolderHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -903,9 +903,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncloseFolderOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.closeFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new closeFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.closeFolderCompletedHandlers(this, new closeFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -933,9 +933,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnopenFolderOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.openFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new openFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.openFolderCompletedHandlers(this, new openFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -963,9 +963,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OndeleteFolderOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.deleteFolderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new deleteFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFolderCompletedHandlers(this, new deleteFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -995,9 +995,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnstartWorkflowOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.startWorkflowCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new startWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.startWorkflowCompletedHandlers(this, new startWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1025,9 +1025,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OngetWorkflowIdOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.getWorkflowIdCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new getWorkflowIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWorkflowIdCompletedHandlers(this, new getWorkflowIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1057,9 +1057,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OngetWorkflowActionOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.getWorkflowActionCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new getWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWorkflowActionCompletedHandlers(this, new getWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1091,9 +1091,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OncontinueWorkflowOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.continueWorkflowCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new continueWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.continueWorkflowCompletedHandlers(this, new continueWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1121,9 +1121,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnnewIndexTitleOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.newIndexTitleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new newIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newIndexTitleCompletedHandlers(this, new newIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1153,9 +1153,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnmodifyIndexTitleOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.modifyIndexTitleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new modifyIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyIndexTitleCompletedHandlers(this, new modifyIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1185,9 +1185,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OngetIndexTitleOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.getIndexTitleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new getIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIndexTitleCompletedHandlers(this, new getIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1215,9 +1215,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnunlockIndexTitleWithCodOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.unlockIndexTitleWithCodCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new unlockIndexTitleWithCodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unlockIndexTitleWithCodCompletedHandlers(this, new unlockIndexTitleWithCodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1245,9 +1245,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OnunlockIndexTitleOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.unlockIndexTitleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new unlockIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unlockIndexTitleCompletedHandlers(this, new unlockIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1275,9 +1275,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OndeleteIndexTitleWithCodOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.deleteIndexTitleWithCodCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new deleteIndexTitleWithCodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteIndexTitleWithCodCompletedHandlers(this, new deleteIndexTitleWithCodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1305,9 +1305,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OndeleteIndexTitleOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.deleteIndexTitleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new deleteIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteIndexTitleCompletedHandlers(this, new deleteIndexTitleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1333,9 +1333,9 @@ namespace TitulusHelper.WebReference {
         }
         
         private void OngetWsReleaseOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.getWsReleaseCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new getWsReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWsReleaseCompletedHandlers(this, new getWsReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

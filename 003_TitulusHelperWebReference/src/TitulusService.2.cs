@@ -9,248 +9,248 @@ namespace TitulusHelper.WebReference {
     
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
-        private lastTitlePageCompletedEventHandler u;
+        private lastTitlePageCompletedEventHandler lastTitlePageCompletedHandlers;
         
         /// <remarks/>
         public event lastTitlePageCompletedEventHandler lastTitlePageCompleted {
             // Delegate combination builds a new invocation list and stores it back in the backing
             // field, so handlers run in the order they were added. Adding the same handler twice
             // makes it run twice on one completion.
-            add { u += value; }
+            add { lastTitlePageCompletedHandlers += value; }
             // Removing a handler drops only its last occurrence from the list. Removing one that
             // was never added, or passing null, leaves the field unchanged. When the last handler
             // is removed the field becomes null again.
-            remove { u -= value; }
+            remove { lastTitlePageCompletedHandlers -= value; }
         }
         
-        private currentTitlePageCompletedEventHandler v;
+        private currentTitlePageCompletedEventHandler currentTitlePageCompletedHandlers;
         
         /// <remarks/>
         public event currentTitlePageCompletedEventHandler currentTitlePageCompleted {
             // Each event has its own backing field, so adding or removing a handler here never
             // touches the handlers of any other completion event.
-            add { v += value; }
-            remove { v -= value; }
+            add { currentTitlePageCompletedHandlers += value; }
+            remove { currentTitlePageCompletedHandlers -= value; }
         }
         
-        private unlockDocumentCompletedEventHandler w;
+        private unlockDocumentCompletedEventHandler unlockDocumentCompletedHandlers;
         
         /// <remarks/>
         public event unlockDocumentCompletedEventHandler unlockDocumentCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { unlockDocumentCompletedHandlers += value; }
+            remove { unlockDocumentCompletedHandlers -= value; }
         }
         
-        private loadFirstDocumentCompletedEventHandler x;
+        private loadFirstDocumentCompletedEventHandler loadFirstDocumentCompletedHandlers;
         
         /// <summary>
         /// The seven load events that follow each need a handler of their own delegate type, even
         /// where their signatures might match.
         /// </summary>
         public event loadFirstDocumentCompletedEventHandler loadFirstDocumentCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { loadFirstDocumentCompletedHandlers += value; }
+            remove { loadFirstDocumentCompletedHandlers -= value; }
         }
         
-        private loadNextDocumentCompletedEventHandler y;
+        private loadNextDocumentCompletedEventHandler loadNextDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadNextDocumentCompletedEventHandler loadNextDocumentCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { loadNextDocumentCompletedHandlers += value; }
+            remove { loadNextDocumentCompletedHandlers -= value; }
         }
         
-        private loadLastDocumentCompletedEventHandler z;
+        private loadLastDocumentCompletedEventHandler loadLastDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadLastDocumentCompletedEventHandler loadLastDocumentCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { loadLastDocumentCompletedHandlers += value; }
+            remove { loadLastDocumentCompletedHandlers -= value; }
         }
         
-        private loadPrevDocumentCompletedEventHandler aa;
+        private loadPrevDocumentCompletedEventHandler loadPrevDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadPrevDocumentCompletedEventHandler loadPrevDocumentCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { loadPrevDocumentCompletedHandlers += value; }
+            remove { loadPrevDocumentCompletedHandlers -= value; }
         }
         
-        private loadParentDocumentCompletedEventHandler ab;
+        private loadParentDocumentCompletedEventHandler loadParentDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadParentDocumentCompletedEventHandler loadParentDocumentCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { loadParentDocumentCompletedHandlers += value; }
+            remove { loadParentDocumentCompletedHandlers -= value; }
         }
         
-        private loadChildDocumentCompletedEventHandler ac;
+        private loadChildDocumentCompletedEventHandler loadChildDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadChildDocumentCompletedEventHandler loadChildDocumentCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { loadChildDocumentCompletedHandlers += value; }
+            remove { loadChildDocumentCompletedHandlers -= value; }
         }
         
-        private loadPrevSiblingDocumentCompletedEventHandler ad;
+        private loadPrevSiblingDocumentCompletedEventHandler loadPrevSiblingDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadPrevSiblingDocumentCompletedEventHandler loadPrevSiblingDocumentCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { loadPrevSiblingDocumentCompletedHandlers += value; }
+            remove { loadPrevSiblingDocumentCompletedHandlers -= value; }
         }
         
-        private loadNextSiblingDocumentCompletedEventHandler ae;
+        private loadNextSiblingDocumentCompletedEventHandler loadNextSiblingDocumentCompletedHandlers;
         
         /// <remarks/>
         public event loadNextSiblingDocumentCompletedEventHandler loadNextSiblingDocumentCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { loadNextSiblingDocumentCompletedHandlers += value; }
+            remove { loadNextSiblingDocumentCompletedHandlers -= value; }
         }
         
-        private saveDocumentCompletedEventHandler af;
+        private saveDocumentCompletedEventHandler saveDocumentCompletedHandlers;
         
         /// <remarks/>
         public event saveDocumentCompletedEventHandler saveDocumentCompleted {
             // This accessor follows the same rule as the rest: the handler is combined into a
             // field that only this event uses.
-            add { af += value; }
-            remove { af -= value; }
+            add { saveDocumentCompletedHandlers += value; }
+            remove { saveDocumentCompletedHandlers -= value; }
         }
         
-        private saveModifiedDocumentCompletedEventHandler ag;
+        private saveModifiedDocumentCompletedEventHandler saveModifiedDocumentCompletedHandlers;
         
         /// <remarks/>
         public event saveModifiedDocumentCompletedEventHandler saveModifiedDocumentCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { saveModifiedDocumentCompletedHandlers += value; }
+            remove { saveModifiedDocumentCompletedHandlers -= value; }
         }
         
-        private deleteDocumentCompletedEventHandler ah;
+        private deleteDocumentCompletedEventHandler deleteDocumentCompletedHandlers;
         
         /// <remarks/>
         public event deleteDocumentCompletedEventHandler deleteDocumentCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { deleteDocumentCompletedHandlers += value; }
+            remove { deleteDocumentCompletedHandlers -= value; }
         }
         
-        private uploadAttachmentCompletedEventHandler ai;
+        private uploadAttachmentCompletedEventHandler uploadAttachmentCompletedHandlers;
         
         /// <remarks/>
         public event uploadAttachmentCompletedEventHandler uploadAttachmentCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { uploadAttachmentCompletedHandlers += value; }
+            remove { uploadAttachmentCompletedHandlers -= value; }
         }
         
-        private checkInContentFilesCompletedEventHandler aj;
+        private checkInContentFilesCompletedEventHandler checkInContentFilesCompletedHandlers;
         
         /// <remarks/>
         public event checkInContentFilesCompletedEventHandler checkInContentFilesCompleted {
             // The content-file events (check-in, check-in of existing files, check-out, unlock,
             // validate) keep separate fields. A handler on one of them is never called for
             // completions of the others.
-            add { aj += value; }
-            remove { aj -= value; }
+            add { checkInContentFilesCompletedHandlers += value; }
+            remove { checkInContentFilesCompletedHandlers -= value; }
         }
         
-        private checkInExistingContentFilesCompletedEventHandler ak;
+        private checkInExistingContentFilesCompletedEventHandler checkInExistingContentFilesCompletedHandlers;
         
         /// <remarks/>
         public event checkInExistingContentFilesCompletedEventHandler checkInExistingContentFilesCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { checkInExistingContentFilesCompletedHandlers += value; }
+            remove { checkInExistingContentFilesCompletedHandlers -= value; }
         }
         
-        private checkOutContentFileCompletedEventHandler al;
+        private checkOutContentFileCompletedEventHandler checkOutContentFileCompletedHandlers;
         
         /// <remarks/>
         public event checkOutContentFileCompletedEventHandler checkOutContentFileCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { checkOutContentFileCompletedHandlers += value; }
+            remove { checkOutContentFileCompletedHandlers -= value; }
         }
         
-        private unlockContentFileCompletedEventHandler am;
+        private unlockContentFileCompletedEventHandler unlockContentFileCompletedHandlers;
         
         /// <remarks/>
         public event unlockContentFileCompletedEventHandler unlockContentFileCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { unlockContentFileCompletedHandlers += value; }
+            remove { unlockContentFileCompletedHandlers -= value; }
         }
         
-        private validateContentFileCompletedEventHandler an;
+        private validateContentFileCompletedEventHandler validateContentFileCompletedHandlers;
         
         /// <remarks/>
         public event validateContentFileCompletedEventHandler validateContentFileCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { validateContentFileCompletedHandlers += value; }
+            remove { validateContentFileCompletedHandlers -= value; }
         }
         
-        private grantRightCompletedEventHandler ao;
+        private grantRightCompletedEventHandler grantRightCompletedHandlers;
         
         /// <remarks/>
         public event grantRightCompletedEventHandler grantRightCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { grantRightCompletedHandlers += value; }
+            remove { grantRightCompletedHandlers -= value; }
         }
         
-        private denyRightCompletedEventHandler ap;
+        private denyRightCompletedEventHandler denyRightCompletedHandlers;
         
         /// <remarks/>
         public event denyRightCompletedEventHandler denyRightCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { denyRightCompletedHandlers += value; }
+            remove { denyRightCompletedHandlers -= value; }
         }
         
-        private postItCompletedEventHandler aq;
+        private postItCompletedEventHandler postItCompletedHandlers;
         
         /// <remarks/>
         public event postItCompletedEventHandler postItCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { postItCompletedHandlers += value; }
+            remove { postItCompletedHandlers -= value; }
         }
         
-        private cancelDocumentCompletedEventHandler ar;
+        private cancelDocumentCompletedEventHandler cancelDocumentCompletedHandlers;
         
         /// <remarks/>
         public event cancelDocumentCompletedEventHandler cancelDocumentCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { cancelDocumentCompletedHandlers += value; }
+            remove { cancelDocumentCompletedHandlers -= value; }
         }
         
-        private applyRegistrationToDraftCompletedEventHandler at;
+        private applyRegistrationToDraftCompletedEventHandler applyRegistrationToDraftCompletedHandlers;
         
         /// <remarks/>
         public event applyRegistrationToDraftCompletedEventHandler applyRegistrationToDraftCompleted {
             // This accessor and the one for the WithNRec variant write to different fields, so
             // each must be subscribed on its own.
-            add { at += value; }
-            remove { at -= value; }
+            add { applyRegistrationToDraftCompletedHandlers += value; }
+            remove { applyRegistrationToDraftCompletedHandlers -= value; }
         }
         
-        private applyRegistrationToDraftWithNRecCompletedEventHandler au;
+        private applyRegistrationToDraftWithNRecCompletedEventHandler applyRegistrationToDraftWithNRecCompletedHandlers;
         
         /// <remarks/>
         public event applyRegistrationToDraftWithNRecCompletedEventHandler applyRegistrationToDraftWithNRecCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { applyRegistrationToDraftWithNRecCompletedHandlers += value; }
+            remove { applyRegistrationToDraftWithNRecCompletedHandlers -= value; }
         }
         
-        private applyRegistrationMarkCompletedEventHandler av;
+        private applyRegistrationMarkCompletedEventHandler applyRegistrationMarkCompletedHandlers;
         
         /// <remarks/>
         public event applyRegistrationMarkCompletedEventHandler applyRegistrationMarkCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { applyRegistrationMarkCompletedHandlers += value; }
+            remove { applyRegistrationMarkCompletedHandlers -= value; }
         }
         
-        private getRegistrationMarkCompletedEventHandler aw;
+        private getRegistrationMarkCompletedEventHandler getRegistrationMarkCompletedHandlers;
         
         /// <remarks/>
         public event getRegistrationMarkCompletedEventHandler getRegistrationMarkCompleted {
             // This is the last event in the list, and it follows the same add and remove pattern
             // as every accessor above it.
-            add { aw += value; }
-            remove { aw -= value; }
+            add { getRegistrationMarkCompletedHandlers += value; }
+            remove { getRegistrationMarkCompletedHandlers -= value; }
         }
     }
 }

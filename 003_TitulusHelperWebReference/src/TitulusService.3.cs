@@ -1,6 +1,6 @@
 /*
  * Adds completion events and the init and executeQuery operations to the SOAP client proxy. Each
- * event keeps its subscribers in its own two-letter delegate field, which is updated by a
+ * event keeps its subscribers in its own delegate field, which is updated by a
  * lock-free compare-and-swap loop so that concurrent subscribe and unsubscribe calls never
  * overwrite each other. init and executeQuery pass their arguments by position to the base class
  * Invoke, block until the reply arrives, and return the first result as a string. initAsync
@@ -11,19 +11,20 @@
 namespace TitulusHelper.WebReference {
     public partial class TitulusService : Microsoft.Web.Services2.WebServicesClientProtocol {
         
-        private getDesktopCompletedEventHandler ax;
+        private getDesktopCompletedEventHandler getDesktopCompletedHandlers;
         
         /// <summary>
-        /// Raised when an asynchronous getDesktop call finishes. Handlers live in ax, and add and
-        /// remove update it with a compare-and-swap loop rather than a lock. Subscribing and
-        /// unsubscribing from several threads at once therefore needs no outside synchronization.
+        /// Raised when an asynchronous getDesktop call finishes. Handlers live in
+        /// getDesktopCompletedHandlers, and add and remove update it with a compare-and-swap loop
+        /// rather than a lock. Subscribing and unsubscribing from several threads at once therefore
+        /// needs no outside synchronization.
         /// </summary>
         public event getDesktopCompletedEventHandler getDesktopCompleted {
             add {
                 // Lock-free subscription. The field is read once here, and after that only the
                 // value returned by CompareExchange is used. Each retry therefore starts from the
-                // latest list and needs no fresh read of ax.
-                getDesktopCompletedEventHandler current = ax;
+                // latest list and needs no fresh read of getDesktopCompletedHandlers.
+                getDesktopCompletedEventHandler current = getDesktopCompletedHandlers;
                 getDesktopCompletedEventHandler original;
                 // The loop ends only when the exchange saw the same reference that was read. The
                 // comparison below casts both sides to object so it tests reference identity.
@@ -32,354 +33,367 @@ namespace TitulusHelper.WebReference {
                 do {
                     original = current;
                     // Delegate.Combine builds a new invocation list and leaves the one stored in
-                    // ax unchanged. Concurrent readers that already hold the old list keep a
-                    // consistent snapshot. If value is null, Combine returns original, so the
-                    // exchange stores the same reference and the loop ends after one pass.
+                    // getDesktopCompletedHandlers unchanged. Concurrent readers that already hold
+                    // the old list keep a consistent snapshot. If value is null, Combine returns
+                    // original, so the exchange stores the same reference and the loop ends after
+                    // one pass.
                     getDesktopCompletedEventHandler updated = (getDesktopCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    // CompareExchange stores updated only if ax still holds the reference read
-                    // into original. It returns whatever ax held at that moment. If another thread
-                    // changed ax in between, that newer list is returned and the loop retries on
-                    // it, so neither thread's subscription is lost.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref ax, updated, original);
+                    // CompareExchange stores updated only if getDesktopCompletedHandlers still
+                    // holds the reference read into original. It returns whatever
+                    // getDesktopCompletedHandlers held at that moment. If another thread changed
+                    // getDesktopCompletedHandlers in between, that newer list is returned and the
+                    // loop retries on it, so neither thread's subscription is lost.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getDesktopCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getDesktopCompletedEventHandler current = ax;
+                getDesktopCompletedEventHandler current = getDesktopCompletedHandlers;
                 getDesktopCompletedEventHandler original;
                 do {
                     original = current;
                     // Delegate.Remove takes out the last occurrence of value's invocation list. If
                     // value was added twice, one copy stays. When the last handler is removed, the
-                    // result is null, so ax returns to null and no handler is called on
-                    // completion. Removing a handler that is not attached returns original
-                    // unchanged.
+                    // result is null, so getDesktopCompletedHandlers returns to null and no handler
+                    // is called on completion. Removing a handler that is not attached returns
+                    // original unchanged.
                     getDesktopCompletedEventHandler updated = (getDesktopCompletedEventHandler)(global::System.Delegate.Remove(original, value));
                     // This is the same compare-and-retry as in add. A concurrent add or remove
                     // that wins the race forces this removal to be applied again to the newer
                     // list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref ax, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getDesktopCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private getCustomDesktopCompletedEventHandler ay;
+        private getCustomDesktopCompletedEventHandler getCustomDesktopCompletedHandlers;
         
         /// <summary>
-        /// Same lock-free add and remove pattern as getDesktopCompleted, applied to the field ay.
+        /// Same lock-free add and remove pattern as getDesktopCompleted, applied to the field
+        /// getCustomDesktopCompletedHandlers.
         /// </summary>
         public event getCustomDesktopCompletedEventHandler getCustomDesktopCompleted {
             add {
-                getCustomDesktopCompletedEventHandler current = ay;
+                getCustomDesktopCompletedEventHandler current = getCustomDesktopCompletedHandlers;
                 getCustomDesktopCompletedEventHandler original;
                 do {
                     original = current;
                     getCustomDesktopCompletedEventHandler updated = (getCustomDesktopCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    // The retry happens only if ay changed between the read and the exchange.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref ay, updated, original);
+                    // The retry happens only if getCustomDesktopCompletedHandlers changed between
+                    // the read and the exchange.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getCustomDesktopCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getCustomDesktopCompletedEventHandler current = ay;
+                getCustomDesktopCompletedEventHandler current = getCustomDesktopCompletedHandlers;
                 getCustomDesktopCompletedEventHandler original;
                 do {
                     original = current;
                     getCustomDesktopCompletedEventHandler updated = (getCustomDesktopCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    // Removing the last handler leaves ay null.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref ay, updated, original);
+                    // Removing the last handler leaves getCustomDesktopCompletedHandlers null.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getCustomDesktopCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private newFolderCompletedEventHandler az;
+        private newFolderCompletedEventHandler newFolderCompletedHandlers;
         
         /// <summary>
-        /// Completion event for newFolder. Handlers are kept in az and updated with the same
-        /// compare-and-swap loop.
+        /// Completion event for newFolder. Handlers are kept in newFolderCompletedHandlers and
+        /// updated with the same compare-and-swap loop.
         /// </summary>
         public event newFolderCompletedEventHandler newFolderCompleted {
             add {
-                newFolderCompletedEventHandler current = az;
+                newFolderCompletedEventHandler current = newFolderCompletedHandlers;
                 newFolderCompletedEventHandler original;
                 do {
                     original = current;
                     newFolderCompletedEventHandler updated = (newFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    // Retries until no other thread has replaced az since the read.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref az, updated, original);
+                    // Retries until no other thread has replaced newFolderCompletedHandlers since
+                    // the read.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref newFolderCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                newFolderCompletedEventHandler current = az;
+                newFolderCompletedEventHandler current = newFolderCompletedHandlers;
                 newFolderCompletedEventHandler original;
                 do {
                     original = current;
                     newFolderCompletedEventHandler updated = (newFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref az, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref newFolderCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private deleteLinkToFolderCompletedEventHandler bf;
+        private deleteLinkToFolderCompletedEventHandler deleteLinkToFolderCompletedHandlers;
         
         /// <summary>
-        /// Completion event for deleteLinkToFolder. It uses field bf and the same lock-free
-        /// updates.
+        /// Completion event for deleteLinkToFolder. It uses field
+        /// deleteLinkToFolderCompletedHandlers and the same lock-free updates.
         /// </summary>
         public event deleteLinkToFolderCompletedEventHandler deleteLinkToFolderCompleted {
             add {
-                deleteLinkToFolderCompletedEventHandler current = bf;
+                deleteLinkToFolderCompletedEventHandler current = deleteLinkToFolderCompletedHandlers;
                 deleteLinkToFolderCompletedEventHandler original;
                 do {
                     original = current;
                     deleteLinkToFolderCompletedEventHandler updated = (deleteLinkToFolderCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bf, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref deleteLinkToFolderCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                deleteLinkToFolderCompletedEventHandler current = bf;
+                deleteLinkToFolderCompletedEventHandler current = deleteLinkToFolderCompletedHandlers;
                 deleteLinkToFolderCompletedEventHandler original;
                 do {
                     original = current;
                     deleteLinkToFolderCompletedEventHandler updated = (deleteLinkToFolderCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bf, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref deleteLinkToFolderCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private getFolderHierarchyCompletedEventHandler bh;
+        private getFolderHierarchyCompletedEventHandler getFolderHierarchyCompletedHandlers;
         
         /// <summary>
-        /// Completion event for getFolderHierarchy. It uses field bh and the same lock-free
-        /// updates.
+        /// Completion event for getFolderHierarchy. It uses field
+        /// getFolderHierarchyCompletedHandlers and the same lock-free updates.
         /// </summary>
         public event getFolderHierarchyCompletedEventHandler getFolderHierarchyCompleted {
             add {
-                getFolderHierarchyCompletedEventHandler current = bh;
+                getFolderHierarchyCompletedEventHandler current = getFolderHierarchyCompletedHandlers;
                 getFolderHierarchyCompletedEventHandler original;
                 do {
                     original = current;
                     getFolderHierarchyCompletedEventHandler updated = (getFolderHierarchyCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bh, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getFolderHierarchyCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getFolderHierarchyCompletedEventHandler current = bh;
+                getFolderHierarchyCompletedEventHandler current = getFolderHierarchyCompletedHandlers;
                 getFolderHierarchyCompletedEventHandler original;
                 do {
                     original = current;
                     getFolderHierarchyCompletedEventHandler updated = (getFolderHierarchyCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bh, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getFolderHierarchyCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private getWorkflowIdCompletedEventHandler bm;
+        private getWorkflowIdCompletedEventHandler getWorkflowIdCompletedHandlers;
         
         /// <summary>
-        /// Completion event for getWorkflowId. It uses field bm and the same lock-free updates.
+        /// Completion event for getWorkflowId. It uses field getWorkflowIdCompletedHandlers and the
+        /// same lock-free updates.
         /// </summary>
         public event getWorkflowIdCompletedEventHandler getWorkflowIdCompleted {
             add {
-                getWorkflowIdCompletedEventHandler current = bm;
+                getWorkflowIdCompletedEventHandler current = getWorkflowIdCompletedHandlers;
                 getWorkflowIdCompletedEventHandler original;
                 do {
                     original = current;
                     getWorkflowIdCompletedEventHandler updated = (getWorkflowIdCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bm, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getWorkflowIdCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getWorkflowIdCompletedEventHandler current = bm;
+                getWorkflowIdCompletedEventHandler current = getWorkflowIdCompletedHandlers;
                 getWorkflowIdCompletedEventHandler original;
                 do {
                     original = current;
                     getWorkflowIdCompletedEventHandler updated = (getWorkflowIdCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bm, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getWorkflowIdCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private getWorkflowActionCompletedEventHandler bn;
+        private getWorkflowActionCompletedEventHandler getWorkflowActionCompletedHandlers;
         
         /// <summary>
-        /// Completion event for getWorkflowAction. It uses field bn and the same lock-free updates.
+        /// Completion event for getWorkflowAction. It uses field getWorkflowActionCompletedHandlers
+        /// and the same lock-free updates.
         /// </summary>
         public event getWorkflowActionCompletedEventHandler getWorkflowActionCompleted {
             add {
-                getWorkflowActionCompletedEventHandler current = bn;
+                getWorkflowActionCompletedEventHandler current = getWorkflowActionCompletedHandlers;
                 getWorkflowActionCompletedEventHandler original;
                 do {
                     original = current;
                     getWorkflowActionCompletedEventHandler updated = (getWorkflowActionCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bn, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getWorkflowActionCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getWorkflowActionCompletedEventHandler current = bn;
+                getWorkflowActionCompletedEventHandler current = getWorkflowActionCompletedHandlers;
                 getWorkflowActionCompletedEventHandler original;
                 do {
                     original = current;
                     getWorkflowActionCompletedEventHandler updated = (getWorkflowActionCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bn, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getWorkflowActionCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private getIndexTitleCompletedEventHandler br;
+        private getIndexTitleCompletedEventHandler getIndexTitleCompletedHandlers;
         
         /// <summary>
-        /// Completion event for getIndexTitle. It uses field br and the same lock-free updates.
+        /// Completion event for getIndexTitle. It uses field getIndexTitleCompletedHandlers and the
+        /// same lock-free updates.
         /// </summary>
         public event getIndexTitleCompletedEventHandler getIndexTitleCompleted {
             add {
-                getIndexTitleCompletedEventHandler current = br;
+                getIndexTitleCompletedEventHandler current = getIndexTitleCompletedHandlers;
                 getIndexTitleCompletedEventHandler original;
                 do {
                     original = current;
                     getIndexTitleCompletedEventHandler updated = (getIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref br, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getIndexTitleCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getIndexTitleCompletedEventHandler current = br;
+                getIndexTitleCompletedEventHandler current = getIndexTitleCompletedHandlers;
                 getIndexTitleCompletedEventHandler original;
                 do {
                     original = current;
                     getIndexTitleCompletedEventHandler updated = (getIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref br, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getIndexTitleCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private unlockIndexTitleWithCodCompletedEventHandler bs;
+        private unlockIndexTitleWithCodCompletedEventHandler unlockIndexTitleWithCodCompletedHandlers;
         
         /// <summary>
-        /// Completion event for unlockIndexTitleWithCod. It uses field bs and is kept separate from
+        /// Completion event for unlockIndexTitleWithCod. It uses field
+        /// unlockIndexTitleWithCodCompletedHandlers and is kept separate from
         /// unlockIndexTitleCompleted, so handlers for the two calls never mix.
         /// </summary>
         public event unlockIndexTitleWithCodCompletedEventHandler unlockIndexTitleWithCodCompleted {
             add {
-                unlockIndexTitleWithCodCompletedEventHandler current = bs;
+                unlockIndexTitleWithCodCompletedEventHandler current = unlockIndexTitleWithCodCompletedHandlers;
                 unlockIndexTitleWithCodCompletedEventHandler original;
                 do {
                     original = current;
                     unlockIndexTitleWithCodCompletedEventHandler updated = (unlockIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bs, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref unlockIndexTitleWithCodCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                unlockIndexTitleWithCodCompletedEventHandler current = bs;
+                unlockIndexTitleWithCodCompletedEventHandler current = unlockIndexTitleWithCodCompletedHandlers;
                 unlockIndexTitleWithCodCompletedEventHandler original;
                 do {
                     original = current;
                     unlockIndexTitleWithCodCompletedEventHandler updated = (unlockIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bs, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref unlockIndexTitleWithCodCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private unlockIndexTitleCompletedEventHandler bt;
+        private unlockIndexTitleCompletedEventHandler unlockIndexTitleCompletedHandlers;
         
         /// <summary>
-        /// Completion event for unlockIndexTitle. It uses field bt and the same lock-free updates.
+        /// Completion event for unlockIndexTitle. It uses field unlockIndexTitleCompletedHandlers
+        /// and the same lock-free updates.
         /// </summary>
         public event unlockIndexTitleCompletedEventHandler unlockIndexTitleCompleted {
             add {
-                unlockIndexTitleCompletedEventHandler current = bt;
+                unlockIndexTitleCompletedEventHandler current = unlockIndexTitleCompletedHandlers;
                 unlockIndexTitleCompletedEventHandler original;
                 do {
                     original = current;
                     unlockIndexTitleCompletedEventHandler updated = (unlockIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bt, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref unlockIndexTitleCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                unlockIndexTitleCompletedEventHandler current = bt;
+                unlockIndexTitleCompletedEventHandler current = unlockIndexTitleCompletedHandlers;
                 unlockIndexTitleCompletedEventHandler original;
                 do {
                     original = current;
                     unlockIndexTitleCompletedEventHandler updated = (unlockIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bt, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref unlockIndexTitleCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private deleteIndexTitleWithCodCompletedEventHandler bu;
+        private deleteIndexTitleWithCodCompletedEventHandler deleteIndexTitleWithCodCompletedHandlers;
         
         /// <summary>
-        /// Completion event for deleteIndexTitleWithCod. It uses field bu and is separate from the
-        /// handlers for deleteIndexTitle.
+        /// Completion event for deleteIndexTitleWithCod. It uses field
+        /// deleteIndexTitleWithCodCompletedHandlers and is separate from the handlers for
+        /// deleteIndexTitle.
         /// </summary>
         public event deleteIndexTitleWithCodCompletedEventHandler deleteIndexTitleWithCodCompleted {
             add {
-                deleteIndexTitleWithCodCompletedEventHandler current = bu;
+                deleteIndexTitleWithCodCompletedEventHandler current = deleteIndexTitleWithCodCompletedHandlers;
                 deleteIndexTitleWithCodCompletedEventHandler original;
                 do {
                     original = current;
                     deleteIndexTitleWithCodCompletedEventHandler updated = (deleteIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bu, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref deleteIndexTitleWithCodCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                deleteIndexTitleWithCodCompletedEventHandler current = bu;
+                deleteIndexTitleWithCodCompletedEventHandler current = deleteIndexTitleWithCodCompletedHandlers;
                 deleteIndexTitleWithCodCompletedEventHandler original;
                 do {
                     original = current;
                     deleteIndexTitleWithCodCompletedEventHandler updated = (deleteIndexTitleWithCodCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bu, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref deleteIndexTitleWithCodCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private deleteIndexTitleCompletedEventHandler bv;
+        private deleteIndexTitleCompletedEventHandler deleteIndexTitleCompletedHandlers;
         
         /// <summary>
-        /// Completion event for deleteIndexTitle. It uses field bv and the same lock-free updates.
+        /// Completion event for deleteIndexTitle. It uses field deleteIndexTitleCompletedHandlers
+        /// and the same lock-free updates.
         /// </summary>
         public event deleteIndexTitleCompletedEventHandler deleteIndexTitleCompleted {
             add {
-                deleteIndexTitleCompletedEventHandler current = bv;
+                deleteIndexTitleCompletedEventHandler current = deleteIndexTitleCompletedHandlers;
                 deleteIndexTitleCompletedEventHandler original;
                 do {
                     original = current;
                     deleteIndexTitleCompletedEventHandler updated = (deleteIndexTitleCompletedEventHandler)(global::System.Delegate.Combine(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bv, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref deleteIndexTitleCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                deleteIndexTitleCompletedEventHandler current = bv;
+                deleteIndexTitleCompletedEventHandler current = deleteIndexTitleCompletedHandlers;
                 deleteIndexTitleCompletedEventHandler original;
                 do {
                     original = current;
                     deleteIndexTitleCompletedEventHandler updated = (deleteIndexTitleCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bv, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref deleteIndexTitleCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }
         
-        private getWsReleaseCompletedEventHandler bw;
+        private getWsReleaseCompletedEventHandler getWsReleaseCompletedHandlers;
         
         /// <summary>
-        /// Completion event for getWsRelease. It uses field bw and the same lock-free updates.
+        /// Completion event for getWsRelease. It uses field getWsReleaseCompletedHandlers and the
+        /// same lock-free updates.
         /// </summary>
         public event getWsReleaseCompletedEventHandler getWsReleaseCompleted {
             add {
-                getWsReleaseCompletedEventHandler current = bw;
+                getWsReleaseCompletedEventHandler current = getWsReleaseCompletedHandlers;
                 getWsReleaseCompletedEventHandler original;
                 do {
                     original = current;
                     getWsReleaseCompletedEventHandler updated = (getWsReleaseCompletedEventHandler)(global::System.Delegate.Combine(original, value));
                     // A lost race only causes another pass. Every pass starts from the list that
                     // CompareExchange returned.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bw, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getWsReleaseCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
             remove {
-                getWsReleaseCompletedEventHandler current = bw;
+                getWsReleaseCompletedEventHandler current = getWsReleaseCompletedHandlers;
                 getWsReleaseCompletedEventHandler original;
                 do {
                     original = current;
                     getWsReleaseCompletedEventHandler updated = (getWsReleaseCompletedEventHandler)(global::System.Delegate.Remove(original, value));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref bw, updated, original);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref getWsReleaseCompletedHandlers, updated, original);
                 } while ((object)current != (object)original);
             }
         }

@@ -40,12 +40,12 @@ namespace TitulusHelper.WebReference {
         private void OnunlockDocumentOperationCompleted(object arg) {
             // The null test stops a completion with no subscribers from throwing. The response is
             // still fully read and then thrown away.
-            if ((this.w != null)) {
+            if ((this.unlockDocumentCompletedHandlers != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class. The
                 // cast copies its Results, Error, Cancelled and UserState into the typed args for
                 // this operation.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new unlockDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unlockDocumentCompletedHandlers(this, new unlockDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +90,9 @@ namespace TitulusHelper.WebReference {
         /// before reading the result.
         /// </summary>
         private void OnloadFirstDocumentOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.loadFirstDocumentCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new loadFirstDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadFirstDocumentCompletedHandlers(this, new loadFirstDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
